@@ -1,0 +1,149 @@
+using UnityEngine;
+
+/// <summary>
+/// Button that stores spoiler style 6 for the car picked by arabaSecim, once the G unlock flag is
+/// 1.
+/// </summary>
+[System.Serializable]
+public class spoilerGBttn : MonoBehaviour
+{
+	public int secilenSpoilerBmw = 0;
+	public int secilenSpoilerCadillac = 0;
+	public int secilenSpoilerCharger = 0;
+	public int secilenSpoilerMercedes = 0;
+	public int secilenSpoilerSS = 0;
+	public int secilenSpoilerMustang = 0;
+	public int secilenSpoilerSx240 = 0;
+	public int secilenSpoilerSubaru = 0;
+	public int secilenSpoilerRx8 = 0;
+	public int secilenSpoilerEvo = 0;
+	public int secilenSpoilerSupra = 0;
+	public int secilenSpoiler350Z = 0;
+	public int secilenSpoilerGto = 0;
+	public int secilenSpoilerCamaro90 = 0;
+	public int secilenSpoilerMuscle = 0;
+	public int secilenSpoilerGtr = 0;
+	public int secilenSpoilerGt = 0;
+	public int secilenSpoilerCorvette = 0;
+	public int arabaSecim = 0;
+	public Camera kamera;
+
+	void OnMouseDown()
+	{
+		// A missing key reads as 0, so a fresh save leaves this button inert.
+		if(PlayerPrefs.GetInt("spoilerGKilit") == 1)
+		{
+			// The index order matches the other selection buttons: 7 is Rx8, 8 is 350Z, 9 is
+			// Subaru, 16 is Corvette and 17 is Gt.
+			if(arabaSecim == 0)
+			{
+				// An index outside 0–17 stores nothing.
+				secilenSpoilerBmw = 6;
+				// The key name has to match whatever reads the selected spoiler back.
+				PlayerPrefs.SetInt("secilenSpoilerBmw",secilenSpoilerBmw);
+			}
+
+			else if(arabaSecim == 1)
+			{
+				secilenSpoilerCadillac = 6;
+				PlayerPrefs.SetInt("secilenSpoilerCadillac",secilenSpoilerCadillac);
+			}
+
+			else if(arabaSecim == 2)
+			{
+				secilenSpoilerCharger = 6;
+				PlayerPrefs.SetInt("secilenSpoilerCharger",secilenSpoilerCharger);
+			}
+
+			else if(arabaSecim == 3)
+			{
+				secilenSpoilerMercedes = 6;
+				PlayerPrefs.SetInt("secilenSpoilerMercedes",secilenSpoilerMercedes);
+			}
+
+			else if(arabaSecim == 4)
+			{
+				secilenSpoilerSS = 6;
+				PlayerPrefs.SetInt("secilenSpoilerSS",secilenSpoilerSS);
+			}
+
+			else if(arabaSecim == 5)
+			{
+				secilenSpoilerMustang = 6;
+				PlayerPrefs.SetInt("secilenSpoilerMustang",secilenSpoilerMustang);
+			}
+
+			else if(arabaSecim == 6)
+			{
+				secilenSpoilerSx240 = 6;
+				PlayerPrefs.SetInt("secilenSpoilerSx240",secilenSpoilerSx240);
+			}
+
+			else if(arabaSecim == 7)
+			{
+				secilenSpoilerRx8 = 6;
+				PlayerPrefs.SetInt("secilenSpoilerRx8",secilenSpoilerRx8);
+			}
+
+			else if(arabaSecim == 8)
+			{
+				secilenSpoiler350Z = 6;
+				PlayerPrefs.SetInt("secilenSpoiler350Z",secilenSpoiler350Z);
+			}
+
+			else if(arabaSecim == 9)
+			{
+				secilenSpoilerSubaru = 6;
+				PlayerPrefs.SetInt("secilenSpoilerSubaru",secilenSpoilerSubaru);
+			}
+
+			else if(arabaSecim == 10)
+			{
+				secilenSpoilerEvo = 6;
+				PlayerPrefs.SetInt("secilenSpoilerEvo",secilenSpoilerEvo);
+			}
+
+			else if(arabaSecim == 11)
+			{
+				secilenSpoilerSupra = 6;
+				PlayerPrefs.SetInt("secilenSpoilerSupra",secilenSpoilerSupra);
+			}
+
+			else if(arabaSecim == 12)
+			{
+				secilenSpoilerGto = 6;
+				PlayerPrefs.SetInt("secilenSpoilerGto",secilenSpoilerGto);
+			}
+
+			else if(arabaSecim == 13)
+			{
+				secilenSpoilerCamaro90 = 6;
+				PlayerPrefs.SetInt("secilenSpoilerCamaro90",secilenSpoilerCamaro90);
+			}
+
+			else if(arabaSecim == 14)
+			{
+				secilenSpoilerMuscle = 6;
+				PlayerPrefs.SetInt("secilenSpoilerMuscle",secilenSpoilerMuscle);
+			}
+
+			else if(arabaSecim == 15)
+			{
+				secilenSpoilerGtr = 6;
+				PlayerPrefs.SetInt("secilenSpoilerGtr",secilenSpoilerGtr);
+			}
+
+			else if(arabaSecim == 16)
+			{
+				secilenSpoilerCorvette = 6;
+				PlayerPrefs.SetInt("secilenSpoilerCorvette",secilenSpoilerCorvette);
+			}
+
+			else if(arabaSecim == 17)
+			{
+				secilenSpoilerGt = 6;
+				PlayerPrefs.SetInt("secilenSpoilerGt",secilenSpoilerGt);
+			}
+		}
+	}
+}
