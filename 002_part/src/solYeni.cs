@@ -52,7 +52,7 @@ public Beyaz BEYAZ;
 public Kirmizi KIRMIZI;
 public sari SARI;
 public Mavi MAVI;
-public Gri GRI;
+public CarColorSelector GRI;
 public Siyah SIYAH;  
 	
 	// in here we choose which spoiler we want

@@ -2,13 +2,13 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class ss : MonoBehaviour
+public partial class CarCustomizer : MonoBehaviour
 {
 	/// <summary>
 	/// Unity may run this constructor while deserializing and off the main thread, so it should
 	/// only assign plain fields and never call Unity APIs.
 	/// </summary>
-	public ss()
+	public CarCustomizer()
 	{
 		// This is only a default: a value saved on the component in the scene or prefab replaces
 		// it after construction.
