@@ -157,7 +157,7 @@ public class bmwJant0RenkDegisim : MonoBehaviour
 				rendWheelFL = GameObject.FindGameObjectWithTag("wheelBmwFL6");
 				rendWheelRR = GameObject.FindGameObjectWithTag("wheelBmwRR6");
 				rendWheelRL = GameObject.FindGameObjectWithTag("wheelBmwRL6");
-				jantRenk = PlayerPrefs.GetInt("mersoJant0Renk");
+				jantRenk = PlayerPrefs.GetInt("mercedesJant0Renk");
 			}
 			else if (RuntimeServices.EqualityOperator(secilenAraba, 6) && secilenJantCharger == 0)
 			{
@@ -165,7 +165,7 @@ public class bmwJant0RenkDegisim : MonoBehaviour
 				rendWheelFL = GameObject.FindGameObjectWithTag("wheelBmwFL7");
 				rendWheelRR = GameObject.FindGameObjectWithTag("wheelBmwRR7");
 				rendWheelRL = GameObject.FindGameObjectWithTag("wheelBmwRL7");
-				jantRenk = PlayerPrefs.GetInt("dodgeJant0Renk");
+				jantRenk = PlayerPrefs.GetInt("chargerJant0Renk");
 			}
 			else if (RuntimeServices.EqualityOperator(secilenAraba, 7) && secilenJantMuscle == 0)
 			{
@@ -173,7 +173,7 @@ public class bmwJant0RenkDegisim : MonoBehaviour
 				rendWheelFL = GameObject.FindGameObjectWithTag("wheelBmwFL8");
 				rendWheelRR = GameObject.FindGameObjectWithTag("wheelBmwRR8");
 				rendWheelRL = GameObject.FindGameObjectWithTag("wheelBmwRL8");
-				jantRenk = PlayerPrefs.GetInt("camaroJant0Renk");
+				jantRenk = PlayerPrefs.GetInt("muscleJant0Renk");
 			}
 			else if (RuntimeServices.EqualityOperator(secilenAraba, 8) && secilenJantGtr == 0)
 			{
@@ -332,7 +332,7 @@ public class bmwJant0RenkDegisim : MonoBehaviour
 				rendWheelFL = GameObject.FindGameObjectWithTag("wheelBmwFL6");
 				rendWheelRR = GameObject.FindGameObjectWithTag("wheelBmwRR6");
 				rendWheelRL = GameObject.FindGameObjectWithTag("wheelBmwRL6");
-				jantRenk = PlayerPrefs.GetInt("mersoJant0Renk");
+				jantRenk = PlayerPrefs.GetInt("mercedesJant0Renk");
 			}
 			else if (RuntimeServices.EqualityOperator(secilenAraba, 6) && secilenJantCharger == 0)
 			{
@@ -340,7 +340,7 @@ public class bmwJant0RenkDegisim : MonoBehaviour
 				rendWheelFL = GameObject.FindGameObjectWithTag("wheelBmwFL7");
 				rendWheelRR = GameObject.FindGameObjectWithTag("wheelBmwRR7");
 				rendWheelRL = GameObject.FindGameObjectWithTag("wheelBmwRL7");
-				jantRenk = PlayerPrefs.GetInt("dodgeJant0Renk");
+				jantRenk = PlayerPrefs.GetInt("chargerJant0Renk");
 			}
 			else if (RuntimeServices.EqualityOperator(secilenAraba, 7) && secilenJantMuscle == 0)
 			{
@@ -348,7 +348,7 @@ public class bmwJant0RenkDegisim : MonoBehaviour
 				rendWheelFL = GameObject.FindGameObjectWithTag("wheelBmwFL8");
 				rendWheelRR = GameObject.FindGameObjectWithTag("wheelBmwRR8");
 				rendWheelRL = GameObject.FindGameObjectWithTag("wheelBmwRL8");
-				jantRenk = PlayerPrefs.GetInt("camaroJant0Renk");
+				jantRenk = PlayerPrefs.GetInt("muscleJant0Renk");
 			}
 			else if (RuntimeServices.EqualityOperator(secilenAraba, 8) && secilenJantGtr == 0)
 			{

@@ -109,7 +109,7 @@ public class bmwJant1RenkDegisim : MonoBehaviour
 
     /// <summary>
     /// All nine alternate sets start hidden. In a play scene, only the chosen car's set, if its
-    /// flag is 1, is then painted with the colour saved under the "...Jant0Renk" key.
+    /// flag is 1, is then painted with the colour saved under the "...Jant1Renk" key.
     /// </summary>
     public virtual void Awake()
     {
@@ -179,9 +179,8 @@ public class bmwJant1RenkDegisim : MonoBehaviour
                 this.rendWheelFL = GameObject.Find("wheelCadillacFL");
                 this.rendWheelRR = GameObject.Find("wheelCadillacRR");
                 this.rendWheelRL = GameObject.Find("wheelCadillacRL");
-                // Play scenes read the "...Jant0Renk" keys. The selection scene reads the
-                // "...Jant1Renk" keys.
-                this.jantRenk = PlayerPrefs.GetInt("bmwJant0Renk");
+                // Play scenes and the selection scene both read the "...Jant1Renk" keys.
+                this.jantRenk = PlayerPrefs.GetInt("bmwJant1Renk");
             }
             else
             {
@@ -191,7 +190,7 @@ public class bmwJant1RenkDegisim : MonoBehaviour
                     this.rendWheelFL = GameObject.Find("wheelCadillacFL2");
                     this.rendWheelRR = GameObject.Find("wheelCadillacRR2");
                     this.rendWheelRL = GameObject.Find("wheelCadillacRL2");
-                    this.jantRenk = PlayerPrefs.GetInt("cadillacJant0Renk");
+                    this.jantRenk = PlayerPrefs.GetInt("cadillacJant1Renk");
                 }
                 else
                 {
@@ -201,7 +200,7 @@ public class bmwJant1RenkDegisim : MonoBehaviour
                         this.rendWheelFL = GameObject.Find("wheelCadillacFL3");
                         this.rendWheelRR = GameObject.Find("wheelCadillacRR3");
                         this.rendWheelRL = GameObject.Find("wheelCadillacRL3");
-                        this.jantRenk = PlayerPrefs.GetInt("ssJant0Renk");
+                        this.jantRenk = PlayerPrefs.GetInt("ssJant1Renk");
                     }
                     else
                     {
@@ -211,7 +210,7 @@ public class bmwJant1RenkDegisim : MonoBehaviour
                             this.rendWheelFL = GameObject.Find("wheelCadillacFL4");
                             this.rendWheelRR = GameObject.Find("wheelCadillacRR4");
                             this.rendWheelRL = GameObject.Find("wheelCadillacRL4");
-                            this.jantRenk = PlayerPrefs.GetInt("z350Jant0Renk");
+                            this.jantRenk = PlayerPrefs.GetInt("z350Jant1Renk");
                         }
                         else
                         {
@@ -221,7 +220,7 @@ public class bmwJant1RenkDegisim : MonoBehaviour
                                 this.rendWheelFL = GameObject.Find("wheelCadillacFL5");
                                 this.rendWheelRR = GameObject.Find("wheelCadillacRR5");
                                 this.rendWheelRL = GameObject.Find("wheelCadillacRL5");
-                                this.jantRenk = PlayerPrefs.GetInt("evoJant0Renk");
+                                this.jantRenk = PlayerPrefs.GetInt("evoJant1Renk");
                             }
                             else
                             {
@@ -231,7 +230,7 @@ public class bmwJant1RenkDegisim : MonoBehaviour
                                     this.rendWheelFL = GameObject.Find("wheelCadillacFL6");
                                     this.rendWheelRR = GameObject.Find("wheelCadillacRR6");
                                     this.rendWheelRL = GameObject.Find("wheelCadillacRL6");
-                                    this.jantRenk = PlayerPrefs.GetInt("mersoJant0Renk");
+                                    this.jantRenk = PlayerPrefs.GetInt("mercedesJant1Renk");
                                 }
                                 else
                                 {
@@ -241,7 +240,7 @@ public class bmwJant1RenkDegisim : MonoBehaviour
                                         this.rendWheelFL = GameObject.Find("wheelCadillacFL7");
                                         this.rendWheelRR = GameObject.Find("wheelCadillacRR7");
                                         this.rendWheelRL = GameObject.Find("wheelCadillacRL7");
-                                        this.jantRenk = PlayerPrefs.GetInt("dodgeJant0Renk");
+                                        this.jantRenk = PlayerPrefs.GetInt("chargerJant1Renk");
                                     }
                                     else
                                     {
@@ -251,7 +250,7 @@ public class bmwJant1RenkDegisim : MonoBehaviour
                                             this.rendWheelFL = GameObject.Find("wheelCadillacFL8");
                                             this.rendWheelRR = GameObject.Find("wheelCadillacRR8");
                                             this.rendWheelRL = GameObject.Find("wheelCadillacRL8");
-                                            this.jantRenk = PlayerPrefs.GetInt("camaroJant0Renk");
+                                            this.jantRenk = PlayerPrefs.GetInt("muscleJant1Renk");
                                         }
                                         else
                                         {
@@ -261,7 +260,7 @@ public class bmwJant1RenkDegisim : MonoBehaviour
                                                 this.rendWheelFL = GameObject.Find("wheelCadillacFL9");
                                                 this.rendWheelRR = GameObject.Find("wheelCadillacRR9");
                                                 this.rendWheelRL = GameObject.Find("wheelCadillacRL9");
-                                                this.jantRenk = PlayerPrefs.GetInt("gtrJant0Renk");
+                                                this.jantRenk = PlayerPrefs.GetInt("gtrJant1Renk");
                                             }
                                             else
                                             {
@@ -959,10 +958,10 @@ public class bmwJant1RenkDegisim : MonoBehaviour
                     this.rendWheelRL5.SetActive(false);
                 }
             }
-            // The Mercedes set uses suffix "6" and the "mersoJant1Renk" key.
+            // The Mercedes set uses suffix "6" and the "mercedesJant1Renk" key.
             if (secilenJantMercedes == 1)
             {
-                this.jantRenk6 = PlayerPrefs.GetInt("mersoJant1Renk");
+                this.jantRenk6 = PlayerPrefs.GetInt("mercedesJant1Renk");
                 this.rendWheelFR6.SetActive(true);
                 this.rendWheelFL6.SetActive(true);
                 this.rendWheelRR6.SetActive(true);
@@ -1069,10 +1068,10 @@ public class bmwJant1RenkDegisim : MonoBehaviour
                     this.rendWheelRL6.SetActive(false);
                 }
             }
-            // The Charger flag controls suffix "7" and the "dodgeJant1Renk" key.
+            // The Charger flag controls suffix "7" and the "chargerJant1Renk" key.
             if (secilenJantCharger == 1)
             {
-                this.jantRenk7 = PlayerPrefs.GetInt("dodgeJant1Renk");
+                this.jantRenk7 = PlayerPrefs.GetInt("chargerJant1Renk");
                 this.rendWheelFR7.SetActive(true);
                 this.rendWheelFL7.SetActive(true);
                 this.rendWheelRR7.SetActive(true);
@@ -1179,10 +1178,10 @@ public class bmwJant1RenkDegisim : MonoBehaviour
                     this.rendWheelRL7.SetActive(false);
                 }
             }
-            // The Muscle flag controls suffix "8" and the "camaroJant1Renk" key.
+            // The Muscle flag controls suffix "8" and the "muscleJant1Renk" key.
             if (secilenJantMuscle == 1)
             {
-                this.jantRenk8 = PlayerPrefs.GetInt("camaroJant1Renk");
+                this.jantRenk8 = PlayerPrefs.GetInt("muscleJant1Renk");
                 this.rendWheelFR8.SetActive(true);
                 this.rendWheelFL8.SetActive(true);
                 this.rendWheelRR8.SetActive(true);

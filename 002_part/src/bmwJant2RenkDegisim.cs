@@ -147,7 +147,7 @@ public class bmwJant2RenkDegisim : MonoBehaviour
     public GameObject rendWheelRL9;
 
     /// <summary>
-    /// Saved color index for the gameplay car, taken from the "...Jant0Renk" key of the chosen car.
+    /// Saved color index for the gameplay car, taken from the "...Jant2Renk" key of the chosen car.
     /// Expected range is 0 to 8, and any other value leaves the wheel materials as they are.
     /// </summary>
     public int jantRenk;
@@ -247,7 +247,7 @@ public class bmwJant2RenkDegisim : MonoBehaviour
             // Charger, 7 Muscle, 8 Gtr. Note that SS is 2 and 350Z is 3, unlike the field order.
             // Only the first matching pair is taken, and a branch fires only when the car's rim
             // choice is 2. Example: secilenAraba 3 with secilenJant350Z 2 picks the "wheelSs..4"
-            // objects and "z350Jant0Renk".
+            // objects and "z350Jant2Renk".
             if (RuntimeServices.EqualityOperator(secilenAraba, 0) && secilenJantBmw == 2)
             {
                 // GameObject.Find returns only active objects, and returns null if no match is
@@ -256,9 +256,8 @@ public class bmwJant2RenkDegisim : MonoBehaviour
                 rendWheelFL = GameObject.Find("wheelSsFL");
                 rendWheelRR = GameObject.Find("wheelSsRR");
                 rendWheelRL = GameObject.Find("wheelSsRL");
-                // Gameplay reads the "Jant0Renk" key, while the selection screen reads the
-                // "Jant2Renk" key of the same car.
-                jantRenk = PlayerPrefs.GetInt("bmwJant0Renk");
+                // Gameplay and the selection screen both read the "Jant2Renk" key of the car.
+                jantRenk = PlayerPrefs.GetInt("bmwJant2Renk");
             }
             else
             {
@@ -268,7 +267,7 @@ public class bmwJant2RenkDegisim : MonoBehaviour
                     rendWheelFL = GameObject.Find("wheelSsFL2");
                     rendWheelRR = GameObject.Find("wheelSsRR2");
                     rendWheelRL = GameObject.Find("wheelSsRL2");
-                    jantRenk = PlayerPrefs.GetInt("cadillacJant0Renk");
+                    jantRenk = PlayerPrefs.GetInt("cadillacJant2Renk");
                 }
                 else
                 {
@@ -278,7 +277,7 @@ public class bmwJant2RenkDegisim : MonoBehaviour
                         rendWheelFL = GameObject.Find("wheelSsFL3");
                         rendWheelRR = GameObject.Find("wheelSsRR3");
                         rendWheelRL = GameObject.Find("wheelSsRL3");
-                        jantRenk = PlayerPrefs.GetInt("ssJant0Renk");
+                        jantRenk = PlayerPrefs.GetInt("ssJant2Renk");
                     }
                     else
                     {
@@ -288,7 +287,7 @@ public class bmwJant2RenkDegisim : MonoBehaviour
                             rendWheelFL = GameObject.Find("wheelSsFL4");
                             rendWheelRR = GameObject.Find("wheelSsRR4");
                             rendWheelRL = GameObject.Find("wheelSsRL4");
-                            jantRenk = PlayerPrefs.GetInt("z350Jant0Renk");
+                            jantRenk = PlayerPrefs.GetInt("z350Jant2Renk");
                         }
                         else
                         {
@@ -298,7 +297,7 @@ public class bmwJant2RenkDegisim : MonoBehaviour
                                 rendWheelFL = GameObject.Find("wheelSsFL5");
                                 rendWheelRR = GameObject.Find("wheelSsRR5");
                                 rendWheelRL = GameObject.Find("wheelSsRL5");
-                                jantRenk = PlayerPrefs.GetInt("evoJant0Renk");
+                                jantRenk = PlayerPrefs.GetInt("evoJant2Renk");
                             }
                             else
                             {
@@ -308,7 +307,7 @@ public class bmwJant2RenkDegisim : MonoBehaviour
                                     rendWheelFL = GameObject.Find("wheelSsFL6");
                                     rendWheelRR = GameObject.Find("wheelSsRR6");
                                     rendWheelRL = GameObject.Find("wheelSsRL6");
-                                    jantRenk = PlayerPrefs.GetInt("mersoJant0Renk");
+                                    jantRenk = PlayerPrefs.GetInt("mercedesJant2Renk");
                                 }
                                 else
                                 {
@@ -318,7 +317,7 @@ public class bmwJant2RenkDegisim : MonoBehaviour
                                         rendWheelFL = GameObject.Find("wheelSsFL7");
                                         rendWheelRR = GameObject.Find("wheelSsRR7");
                                         rendWheelRL = GameObject.Find("wheelSsRL7");
-                                        jantRenk = PlayerPrefs.GetInt("dodgeJant0Renk");
+                                        jantRenk = PlayerPrefs.GetInt("chargerJant2Renk");
                                     }
                                     else
                                     {
@@ -328,7 +327,7 @@ public class bmwJant2RenkDegisim : MonoBehaviour
                                             rendWheelFL = GameObject.Find("wheelSsFL8");
                                             rendWheelRR = GameObject.Find("wheelSsRR8");
                                             rendWheelRL = GameObject.Find("wheelSsRL8");
-                                            jantRenk = PlayerPrefs.GetInt("camaroJant0Renk");
+                                            jantRenk = PlayerPrefs.GetInt("muscleJant2Renk");
                                         }
                                         else
                                         {
@@ -338,7 +337,7 @@ public class bmwJant2RenkDegisim : MonoBehaviour
                                                 rendWheelFL = GameObject.Find("wheelSsFL9");
                                                 rendWheelRR = GameObject.Find("wheelSsRR9");
                                                 rendWheelRL = GameObject.Find("wheelSsRL9");
-                                                jantRenk = PlayerPrefs.GetInt("gtrJant0Renk");
+                                                jantRenk = PlayerPrefs.GetInt("gtrJant2Renk");
                                             }
                                             else
                                             {
@@ -1067,11 +1066,11 @@ public class bmwJant2RenkDegisim : MonoBehaviour
                     rendWheelRL5.active = false;
                 }
             }
-            // Mercedes set 6: "wheelSs..6" objects, key "mersoJant2Renk". Its index in Awake is 5.
+            // Mercedes set 6: "wheelSs..6" objects, key "mercedesJant2Renk". Its index in Awake is 5.
             if (secilenJantMercedes == 2)
             {
                 // A missing key gives 0, which means material0.
-                jantRenk6 = PlayerPrefs.GetInt("mersoJant2Renk");
+                jantRenk6 = PlayerPrefs.GetInt("mercedesJant2Renk");
                 // Activate before Find, because Find skips inactive objects.
                 rendWheelFR6.active = true;
                 rendWheelFL6.active = true;
@@ -1182,11 +1181,11 @@ public class bmwJant2RenkDegisim : MonoBehaviour
                     rendWheelRL6.active = false;
                 }
             }
-            // Charger set 7: "wheelSs..7" objects, key "dodgeJant2Renk". Its index in Awake is 6.
+            // Charger set 7: "wheelSs..7" objects, key "chargerJant2Renk". Its index in Awake is 6.
             if (secilenJantCharger == 2)
             {
                 // A missing key gives 0, which means material0.
-                jantRenk7 = PlayerPrefs.GetInt("dodgeJant2Renk");
+                jantRenk7 = PlayerPrefs.GetInt("chargerJant2Renk");
                 // Activate before Find, because Find skips inactive objects.
                 rendWheelFR7.active = true;
                 rendWheelFL7.active = true;
@@ -1297,11 +1296,11 @@ public class bmwJant2RenkDegisim : MonoBehaviour
                     rendWheelRL7.active = false;
                 }
             }
-            // Muscle set 8: "wheelSs..8" objects, key "camaroJant2Renk". Its index in Awake is 7.
+            // Muscle set 8: "wheelSs..8" objects, key "muscleJant2Renk". Its index in Awake is 7.
             if (secilenJantMuscle == 2)
             {
                 // A missing key gives 0, which means material0.
-                jantRenk8 = PlayerPrefs.GetInt("camaroJant2Renk");
+                jantRenk8 = PlayerPrefs.GetInt("muscleJant2Renk");
                 // Activate before Find, because Find skips inactive objects.
                 rendWheelFR8.active = true;
                 rendWheelFL8.active = true;

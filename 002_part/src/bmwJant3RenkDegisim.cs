@@ -171,7 +171,7 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 				rendWheelRL = GameObject.Find("wheel350zRL");
 				// A missing colour key reads as 0, so a car whose colour was never saved gets
 				// material0.
-				jantRenk =PlayerPrefs.GetInt("bmwJant0Renk");
+				jantRenk =PlayerPrefs.GetInt("bmwJant3Renk");
 			} 
 
 			else if(object.Equals(secilenAraba, 1) && secilenJantCadillac == 3)
@@ -180,7 +180,7 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 				rendWheelFL = GameObject.Find("wheel350zFL2");
 				rendWheelRR = GameObject.Find("wheel350zRR2");
 				rendWheelRL = GameObject.Find("wheel350zRL2");
-				jantRenk =PlayerPrefs.GetInt("cadillacJant0Renk");
+				jantRenk =PlayerPrefs.GetInt("cadillacJant3Renk");
 			} 
 			else if(object.Equals(secilenAraba, 2) && secilenJantSS == 3)
 			{
@@ -188,7 +188,7 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 				rendWheelFL = GameObject.Find("wheel350zFL3");
 				rendWheelRR = GameObject.Find("wheel350zRR3");
 				rendWheelRL = GameObject.Find("wheel350zRL3");
-				jantRenk =PlayerPrefs.GetInt("ssJant0Renk");
+				jantRenk =PlayerPrefs.GetInt("ssJant3Renk");
 			}
 			else if(object.Equals(secilenAraba, 3) && secilenJant350Z == 3)
 			{
@@ -196,7 +196,7 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 				rendWheelFL = GameObject.Find("wheel350zFL4");
 				rendWheelRR = GameObject.Find("wheel350zRR4");
 				rendWheelRL = GameObject.Find("wheel350zRL4");
-				jantRenk = PlayerPrefs.GetInt("z350Jant0Renk");
+				jantRenk = PlayerPrefs.GetInt("z350Jant3Renk");
 			}
 			else if(object.Equals(secilenAraba, 4) && secilenJantEvo == 3)
 			{
@@ -204,7 +204,7 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 				rendWheelFL = GameObject.Find("wheel350zFL5");
 				rendWheelRR = GameObject.Find("wheel350zRR5");
 				rendWheelRL = GameObject.Find("wheel350zRL5");
-				jantRenk =PlayerPrefs.GetInt("evoJant0Renk");
+				jantRenk =PlayerPrefs.GetInt("evoJant3Renk");
 			} 
 			else if(object.Equals(secilenAraba, 5) && secilenJantMercedes == 3)
 			{
@@ -212,7 +212,7 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 				rendWheelFL = GameObject.Find("wheel350zFL6");
 				rendWheelRR = GameObject.Find("wheel350zRR6");
 				rendWheelRL = GameObject.Find("wheel350zRL6");
-				jantRenk = PlayerPrefs.GetInt("mersoJant0Renk");
+				jantRenk = PlayerPrefs.GetInt("mercedesJant3Renk");
 
 			} 
 			else if(object.Equals(secilenAraba, 6) && secilenJantCharger == 3)
@@ -221,7 +221,7 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 				rendWheelFL = GameObject.Find("wheel350zFL7");
 				rendWheelRR = GameObject.Find("wheel350zRR7");
 				rendWheelRL = GameObject.Find("wheel350zRL7");
-				jantRenk =PlayerPrefs.GetInt("dodgeJant0Renk");
+				jantRenk =PlayerPrefs.GetInt("chargerJant3Renk");
 			} 
 			else if(object.Equals(secilenAraba, 7) && secilenJantMuscle == 3)
 			{
@@ -229,7 +229,7 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 				rendWheelFL = GameObject.Find("wheel350zFL8");
 				rendWheelRR = GameObject.Find("wheel350zRR8");
 				rendWheelRL = GameObject.Find("wheel350zRL8");
-				jantRenk = PlayerPrefs.GetInt("camaroJant0Renk");
+				jantRenk = PlayerPrefs.GetInt("muscleJant3Renk");
 			} 
 			else if(object.Equals(secilenAraba, 8) && secilenJantGtr == 3)
 			{
@@ -237,7 +237,7 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 				rendWheelFL = GameObject.Find("wheel350zFL9");
 				rendWheelRR = GameObject.Find("wheel350zRR9");
 				rendWheelRL = GameObject.Find("wheel350zRL9");
-				jantRenk =PlayerPrefs.GetInt("gtrJant0Renk");
+				jantRenk =PlayerPrefs.GetInt("gtrJant3Renk");
 
 			} 
 			else  
@@ -817,10 +817,10 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 				rendWheelRL5.active = false;
 			}
 			
-			// Mercedes uses wheel set 6 and the "mersoJant3Renk" key.
+			// Mercedes uses wheel set 6 and the "mercedesJant3Renk" key.
 			if(secilenJantMercedes == 3)
 			{
-				jantRenk6 = PlayerPrefs.GetInt("mersoJant3Renk");
+				jantRenk6 = PlayerPrefs.GetInt("mercedesJant3Renk");
 				rendWheelFR6.active = true;
 				rendWheelFL6.active = true;
 				rendWheelRR6.active = true;
@@ -909,10 +909,10 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 				rendWheelRR6.active = false;
 				rendWheelRL6.active = false;
 			}
-			// Charger uses wheel set 7 and the "dodgeJant3Renk" key.
+			// Charger uses wheel set 7 and the "chargerJant3Renk" key.
 			if(secilenJantCharger == 3)
 			{
-				jantRenk7 = PlayerPrefs.GetInt("dodgeJant3Renk");
+				jantRenk7 = PlayerPrefs.GetInt("chargerJant3Renk");
 				rendWheelFR7.active = true;
 				rendWheelFL7.active = true;
 				rendWheelRR7.active = true;
@@ -1002,10 +1002,10 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 				rendWheelRR7.active = false;
 				rendWheelRL7.active = false;
 			}
-			// Muscle uses wheel set 8 and the "camaroJant3Renk" key.
+			// Muscle uses wheel set 8 and the "muscleJant3Renk" key.
 			if(secilenJantMuscle == 3)
 			{
-				jantRenk8 = PlayerPrefs.GetInt("camaroJant3Renk");
+				jantRenk8 = PlayerPrefs.GetInt("muscleJant3Renk");
 				rendWheelFR8.active = true;
 				rendWheelFL8.active = true;
 				rendWheelRR8.active = true;

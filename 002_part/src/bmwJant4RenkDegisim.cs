@@ -195,9 +195,8 @@ public class bmwJant4RenkDegisim : MonoBehaviour
                 rendWheelFL = GameObject.Find("wheelEvoFL");
                 rendWheelRR = GameObject.Find("wheelEvoRR");
                 rendWheelRL = GameObject.Find("wheelEvoRL");
-                // This reads the "Jant0Renk" key for each car. The selection screen reads the
-                // "Jant4Renk" key.
-                jantRenk = PlayerPrefs.GetInt("bmwJant0Renk");
+                // This reads the "Jant4Renk" key for each car, as the selection screen does.
+                jantRenk = PlayerPrefs.GetInt("bmwJant4Renk");
             }
             else if(object.Equals(secilenAraba, 1) && secilenJantCadillac == 4)
             {
@@ -205,7 +204,7 @@ public class bmwJant4RenkDegisim : MonoBehaviour
                 rendWheelFL = GameObject.Find("wheelEvoFL2");
                 rendWheelRR = GameObject.Find("wheelEvoRR2");
                 rendWheelRL = GameObject.Find("wheelEvoRL2");
-                jantRenk = PlayerPrefs.GetInt("cadillacJant0Renk");
+                jantRenk = PlayerPrefs.GetInt("cadillacJant4Renk");
             }
             else if(object.Equals(secilenAraba, 2) && secilenJantSS == 4)
             {
@@ -213,7 +212,7 @@ public class bmwJant4RenkDegisim : MonoBehaviour
                 rendWheelFL = GameObject.Find("wheelEvoFL3");
                 rendWheelRR = GameObject.Find("wheelEvoRR3");
                 rendWheelRL = GameObject.Find("wheelEvoRL3");
-                jantRenk = PlayerPrefs.GetInt("ssJant0Renk");
+                jantRenk = PlayerPrefs.GetInt("ssJant4Renk");
             }
             else if(object.Equals(secilenAraba, 3) && secilenJant350Z == 4)
             {
@@ -221,7 +220,7 @@ public class bmwJant4RenkDegisim : MonoBehaviour
                 rendWheelFL = GameObject.Find("wheelEvoFL4");
                 rendWheelRR = GameObject.Find("wheelEvoRR4");
                 rendWheelRL = GameObject.Find("wheelEvoRL4");
-                jantRenk = PlayerPrefs.GetInt("z350Jant0Renk");
+                jantRenk = PlayerPrefs.GetInt("z350Jant4Renk");
             }
             else if(object.Equals(secilenAraba, 4) && secilenJantEvo == 4)
             {
@@ -229,7 +228,7 @@ public class bmwJant4RenkDegisim : MonoBehaviour
                 rendWheelFL = GameObject.Find("wheelEvoFL5");
                 rendWheelRR = GameObject.Find("wheelEvoRR5");
                 rendWheelRL = GameObject.Find("wheelEvoRL5");
-                jantRenk = PlayerPrefs.GetInt("evoJant0Renk");
+                jantRenk = PlayerPrefs.GetInt("evoJant4Renk");
             }
             else if(object.Equals(secilenAraba, 5) && secilenJantMercedes == 4)
             {
@@ -237,7 +236,7 @@ public class bmwJant4RenkDegisim : MonoBehaviour
                 rendWheelFL = GameObject.Find("wheelEvoFL6");
                 rendWheelRR = GameObject.Find("wheelEvoRR6");
                 rendWheelRL = GameObject.Find("wheelEvoRL6");
-                jantRenk = PlayerPrefs.GetInt("mersoJant0Renk");
+                jantRenk = PlayerPrefs.GetInt("mercedesJant4Renk");
             }
             else if(object.Equals(secilenAraba, 6) && secilenJantCharger == 4)
             {
@@ -245,7 +244,7 @@ public class bmwJant4RenkDegisim : MonoBehaviour
                 rendWheelFL = GameObject.Find("wheelEvoFL7");
                 rendWheelRR = GameObject.Find("wheelEvoRR7");
                 rendWheelRL = GameObject.Find("wheelEvoRL7");
-                jantRenk = PlayerPrefs.GetInt("dodgeJant0Renk");
+                jantRenk = PlayerPrefs.GetInt("chargerJant4Renk");
             }
             else if(object.Equals(secilenAraba, 7) && secilenJantMuscle == 4)
             {
@@ -253,7 +252,7 @@ public class bmwJant4RenkDegisim : MonoBehaviour
                 rendWheelFL = GameObject.Find("wheelEvoFL8");
                 rendWheelRR = GameObject.Find("wheelEvoRR8");
                 rendWheelRL = GameObject.Find("wheelEvoRL8");
-                jantRenk = PlayerPrefs.GetInt("camaroJant0Renk");
+                jantRenk = PlayerPrefs.GetInt("muscleJant4Renk");
             }
             else if(object.Equals(secilenAraba, 8) && secilenJantGtr == 4)
             {
@@ -261,7 +260,7 @@ public class bmwJant4RenkDegisim : MonoBehaviour
                 rendWheelFL = GameObject.Find("wheelEvoFL9");
                 rendWheelRR = GameObject.Find("wheelEvoRR9");
                 rendWheelRL = GameObject.Find("wheelEvoRL9");
-                jantRenk = PlayerPrefs.GetInt("gtrJant0Renk");
+                jantRenk = PlayerPrefs.GetInt("gtrJant4Renk");
             }
             else
             {
@@ -859,10 +858,10 @@ public class bmwJant4RenkDegisim : MonoBehaviour
                 rendWheelRL5.active = false;
             }
 
-            // Mercedes uses set 6, with the "merso" colour key.
+            // Mercedes uses set 6, with the "mercedes" colour key.
             if(secilenJantMercedes == 4)
             {
-                jantRenk6 = PlayerPrefs.GetInt("mersoJant4Renk");
+                jantRenk6 = PlayerPrefs.GetInt("mercedesJant4Renk");
 
                 rendWheelFR6.active = true;
                 rendWheelFL6.active = true;
@@ -954,10 +953,10 @@ public class bmwJant4RenkDegisim : MonoBehaviour
             }
 
 
-            // Charger uses set 7, with the "dodge" colour key.
+            // Charger uses set 7, with the "charger" colour key.
             if(secilenJantCharger == 4)
             {
-                jantRenk7 = PlayerPrefs.GetInt("dodgeJant4Renk");
+                jantRenk7 = PlayerPrefs.GetInt("chargerJant4Renk");
 
                 rendWheelFR7.active = true;
                 rendWheelFL7.active = true;
@@ -1049,10 +1048,10 @@ public class bmwJant4RenkDegisim : MonoBehaviour
             }
 
 
-            // Muscle uses set 8, with the "camaro" colour key.
+            // Muscle uses set 8, with the "muscle" colour key.
             if(secilenJantMuscle == 4)
             {
-                jantRenk8 = PlayerPrefs.GetInt("camaroJant4Renk");
+                jantRenk8 = PlayerPrefs.GetInt("muscleJant4Renk");
 
                 rendWheelFR8.active = true;
                 rendWheelFL8.active = true;

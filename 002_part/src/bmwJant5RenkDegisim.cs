@@ -258,9 +258,9 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 				rendWheelFL = GameObject.Find("wheelMersoFL");
 				rendWheelRR = GameObject.Find("wheelMersoRR");
 				rendWheelRL = GameObject.Find("wheelMersoRL");
-				// This race-time colour is read from a key ending in "Jant0Renk". The selection
-				// scene reads a key ending in "Jant5Renk". The two values are independent.
-				jantRenk = PlayerPrefs.GetInt("bmwJant0Renk");
+				// This race-time colour is read from a key ending in "Jant5Renk", as the selection
+				// scene reads it.
+				jantRenk = PlayerPrefs.GetInt("bmwJant5Renk");
 			}
 			else
 			{
@@ -271,7 +271,7 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 					rendWheelFL = GameObject.Find("wheelMersoFL2");
 					rendWheelRR = GameObject.Find("wheelMersoRR2");
 					rendWheelRL = GameObject.Find("wheelMersoRL2");
-					jantRenk = PlayerPrefs.GetInt("cadillacJant0Renk");
+					jantRenk = PlayerPrefs.GetInt("cadillacJant5Renk");
 				}
 				else
 				{
@@ -282,7 +282,7 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 						rendWheelFL = GameObject.Find("wheelMersoFL3");
 						rendWheelRR = GameObject.Find("wheelMersoRR3");
 						rendWheelRL = GameObject.Find("wheelMersoRL3");
-						jantRenk = PlayerPrefs.GetInt("ssJant0Renk");
+						jantRenk = PlayerPrefs.GetInt("ssJant5Renk");
 					}
 					else
 					{
@@ -293,7 +293,7 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 							rendWheelFL = GameObject.Find("wheelMersoFL4");
 							rendWheelRR = GameObject.Find("wheelMersoRR4");
 							rendWheelRL = GameObject.Find("wheelMersoRL4");
-							jantRenk = PlayerPrefs.GetInt("z350Jant0Renk");
+							jantRenk = PlayerPrefs.GetInt("z350Jant5Renk");
 						}
 						else
 						{
@@ -304,7 +304,7 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 								rendWheelFL = GameObject.Find("wheelMersoFL5");
 								rendWheelRR = GameObject.Find("wheelMersoRR5");
 								rendWheelRL = GameObject.Find("wheelMersoRL5");
-								jantRenk = PlayerPrefs.GetInt("evoJant0Renk");
+								jantRenk = PlayerPrefs.GetInt("evoJant5Renk");
 							}
 							else
 							{
@@ -315,7 +315,7 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 									rendWheelFL = GameObject.Find("wheelMersoFL6");
 									rendWheelRR = GameObject.Find("wheelMersoRR6");
 									rendWheelRL = GameObject.Find("wheelMersoRL6");
-									jantRenk = PlayerPrefs.GetInt("mersoJant0Renk");
+									jantRenk = PlayerPrefs.GetInt("mercedesJant5Renk");
 								}
 								else
 								{
@@ -327,7 +327,7 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 										rendWheelFL = GameObject.Find("wheelMersoFL7");
 										rendWheelRR = GameObject.Find("wheelMersoRR7");
 										rendWheelRL = GameObject.Find("wheelMersoRL7");
-										jantRenk = PlayerPrefs.GetInt("dodgeJant0Renk");
+										jantRenk = PlayerPrefs.GetInt("chargerJant5Renk");
 									}
 									else
 									{
@@ -339,7 +339,7 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 											rendWheelFL = GameObject.Find("wheelMersoFL8");
 											rendWheelRR = GameObject.Find("wheelMersoRR8");
 											rendWheelRL = GameObject.Find("wheelMersoRL8");
-											jantRenk = PlayerPrefs.GetInt("camaroJant0Renk");
+											jantRenk = PlayerPrefs.GetInt("muscleJant5Renk");
 										}
 										else
 										{
@@ -351,7 +351,7 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 												rendWheelFL = GameObject.Find("wheelMersoFL9");
 												rendWheelRR = GameObject.Find("wheelMersoRR9");
 												rendWheelRL = GameObject.Find("wheelMersoRL9");
-												jantRenk = PlayerPrefs.GetInt("gtrJant0Renk");
+												jantRenk = PlayerPrefs.GetInt("gtrJant5Renk");
 											}
 											else
 											{
@@ -1024,7 +1024,7 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 			// The Mercedes choice drives set 6, the objects with suffix 6.
 			if (secilenJantMercedes == 5)
 			{
-				jantRenk6 = PlayerPrefs.GetInt("mersoJant5Renk");
+				jantRenk6 = PlayerPrefs.GetInt("mercedesJant5Renk");
 				rendWheelFR6.active = true;
 				rendWheelFL6.active = true;
 				rendWheelRR6.active = true;
@@ -1125,10 +1125,10 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 				rendWheelRR6.active = false;
 				rendWheelRL6.active = false;
 			}
-			// The Charger choice drives set 7, with colour read from a key starting with "dodge".
+			// The Charger choice drives set 7, with colour read from a key starting with "charger".
 			if (secilenJantCharger == 5)
 			{
-				jantRenk7 = PlayerPrefs.GetInt("dodgeJant5Renk");
+				jantRenk7 = PlayerPrefs.GetInt("chargerJant5Renk");
 				rendWheelFR7.active = true;
 				rendWheelFL7.active = true;
 				rendWheelRR7.active = true;
@@ -1229,10 +1229,10 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 				rendWheelRR7.active = false;
 				rendWheelRL7.active = false;
 			}
-			// The Muscle choice drives set 8, with colour read from a key starting with "camaro".
+			// The Muscle choice drives set 8, with colour read from a key starting with "muscle".
 			if (secilenJantMuscle == 5)
 			{
-				jantRenk8 = PlayerPrefs.GetInt("camaroJant5Renk");
+				jantRenk8 = PlayerPrefs.GetInt("muscleJant5Renk");
 				rendWheelFR8.active = true;
 				rendWheelFL8.active = true;
 				rendWheelRR8.active = true;

@@ -154,66 +154,65 @@ public class bmwJant6RenkDegisim: MonoBehaviour
 				rendWheelFL = GameObject.Find("wheelDodgeFL"); 
 				rendWheelRR = GameObject.Find("wheelDodgeRR");
 				rendWheelRL = GameObject.Find("wheelDodgeRL");
-				// The colour is read from a per-car "...Jant0Renk" key. The car-selection path in
-				// Update reads "...Jant6Renk" keys instead, so the two scenes can show different
-				// colours for the same car.
-				jantRenk=PlayerPrefs.GetInt("bmwJant0Renk");
+				// The colour is read from a per-car "...Jant6Renk" key, the one the car-selection
+				// path in Update reads.
+				jantRenk=PlayerPrefs.GetInt("bmwJant6Renk");
 			}
 			else  if (object.Equals(secilenAraba, 1) && secilenJantCadillac==6) {
 				rendWheelFR = GameObject.Find("wheelDodgeFR2"); 
 				rendWheelFL = GameObject.Find("wheelDodgeFL2"); 
 				rendWheelRR = GameObject.Find("wheelDodgeRR2");
 				rendWheelRL = GameObject.Find("wheelDodgeRL2");
-				jantRenk=PlayerPrefs.GetInt("cadillacJant0Renk");
+				jantRenk=PlayerPrefs.GetInt("cadillacJant6Renk");
 			}
 			else  if (object.Equals(secilenAraba, 2) && secilenJantSS==6) {
 				rendWheelFR = GameObject.Find("wheelDodgeFR3"); 
 				rendWheelFL = GameObject.Find("wheelDodgeFL3"); 
 				rendWheelRR = GameObject.Find("wheelDodgeRR3");
 				rendWheelRL = GameObject.Find("wheelDodgeRL3");
-				jantRenk=PlayerPrefs.GetInt("ssJant0Renk");
+				jantRenk=PlayerPrefs.GetInt("ssJant6Renk");
 			}
 			else  if (object.Equals(secilenAraba, 3) && secilenJant350Z==6) {
 				rendWheelFR = GameObject.Find("wheelDodgeFR4"); 
 				rendWheelFL = GameObject.Find("wheelDodgeFL4"); 
 				rendWheelRR = GameObject.Find("wheelDodgeRR4");
 				rendWheelRL = GameObject.Find("wheelDodgeRL4");
-				jantRenk=PlayerPrefs.GetInt("z350Jant0Renk");
+				jantRenk=PlayerPrefs.GetInt("z350Jant6Renk");
 			}
 			else if (object.Equals(secilenAraba, 4) && secilenJantEvo == 6) {
 				rendWheelFR = GameObject.Find("wheelDodgeFR5"); 
 				rendWheelFL = GameObject.Find("wheelDodgeFL5"); 
 				rendWheelRR = GameObject.Find("wheelDodgeRR5");
 				rendWheelRL = GameObject.Find("wheelDodgeRL5");
-				jantRenk=PlayerPrefs.GetInt("evoJant0Renk");
+				jantRenk=PlayerPrefs.GetInt("evoJant6Renk");
 			}
 			else if (object.Equals(secilenAraba, 5) && secilenJantMercedes == 6) {
 				rendWheelFR = GameObject.Find("wheelDodgeFR6"); 
 				rendWheelFL = GameObject.Find("wheelDodgeFL6"); 
 				rendWheelRR = GameObject.Find("wheelDodgeRR6");
 				rendWheelRL = GameObject.Find("wheelDodgeRL6");
-				jantRenk=PlayerPrefs.GetInt("mersoJant0Renk");
+				jantRenk=PlayerPrefs.GetInt("mercedesJant6Renk");
 			}
 			else if (object.Equals(secilenAraba, 6) && secilenJantCharger == 6) {
 				rendWheelFR = GameObject.Find("wheelDodgeFR7"); 
 				rendWheelFL = GameObject.Find("wheelDodgeFL7");
 				rendWheelRR = GameObject.Find("wheelDodgeRR7");
 				rendWheelRL = GameObject.Find("wheelDodgeRL7");
-				jantRenk=PlayerPrefs.GetInt("dodgeJant0Renk");
+				jantRenk=PlayerPrefs.GetInt("chargerJant6Renk");
 			}
 			else if (object.Equals(secilenAraba, 7) && secilenJantMuscle == 6) {
 				rendWheelFR = GameObject.Find("wheelDodgeFR8"); 
 				rendWheelFL = GameObject.Find("wheelDodgeFL8");
 				rendWheelRR = GameObject.Find("wheelDodgeRR8");
 				rendWheelRL = GameObject.Find("wheelDodgeRL8");
-				jantRenk=PlayerPrefs.GetInt("camaroJant0Renk");
+				jantRenk=PlayerPrefs.GetInt("muscleJant6Renk");
 			}
 			else if (object.Equals(secilenAraba, 8) && secilenJantGtr == 6) {
 				rendWheelFR = GameObject.Find("wheelDodgeFR9"); 
 				rendWheelFL = GameObject.Find("wheelDodgeFL9");
 				rendWheelRR = GameObject.Find("wheelDodgeRR9");
 				rendWheelRL = GameObject.Find("wheelDodgeRL9");
-				jantRenk=PlayerPrefs.GetInt("gtrJant0Renk");
+				jantRenk=PlayerPrefs.GetInt("gtrJant6Renk");
 			}
 			else {
 				rendWheelFR.active = false;
@@ -731,8 +730,8 @@ public class bmwJant6RenkDegisim: MonoBehaviour
 				rendWheelRL5.active = false;
 			}
 			if (secilenJantMercedes == 6) {
-				// The Mercedes key prefix is "merso". Suffix 6 pairs with car index 5 in Awake.
-				jantRenk6=PlayerPrefs.GetInt("mersoJant6Renk");
+				// The Mercedes key prefix is "mercedes". Suffix 6 pairs with car index 5 in Awake.
+				jantRenk6=PlayerPrefs.GetInt("mercedesJant6Renk");
 				rendWheelFR6.active = true;
 				rendWheelFL6.active = true;
 				rendWheelRR6.active = true;
@@ -812,9 +811,9 @@ public class bmwJant6RenkDegisim: MonoBehaviour
 				rendWheelRL6.active = false;
 			}
 			if (secilenJantCharger == 6) {
-				// The Charger field reads the "dodge" key prefix. Suffix 7 pairs with car index 6
+				// The Charger field reads the "charger" key prefix. Suffix 7 pairs with car index 6
 				// in Awake.
-				jantRenk7=PlayerPrefs.GetInt("dodgeJant6Renk");
+				jantRenk7=PlayerPrefs.GetInt("chargerJant6Renk");
 				rendWheelFR7.active = true;
 				rendWheelFL7.active = true;
 				rendWheelRR7.active = true;
@@ -894,9 +893,9 @@ public class bmwJant6RenkDegisim: MonoBehaviour
 				rendWheelRL7.active = false;
 			}
 			if (secilenJantMuscle == 6) {
-				// The Muscle field reads the "camaro" key prefix. Suffix 8 pairs with car index 7
+				// The Muscle field reads the "muscle" key prefix. Suffix 8 pairs with car index 7
 				// in Awake.
-				jantRenk8=PlayerPrefs.GetInt("camaroJant6Renk");
+				jantRenk8=PlayerPrefs.GetInt("muscleJant6Renk");
 				rendWheelFR8.active = true;
 				rendWheelFL8.active = true;
 				rendWheelRR8.active = true;

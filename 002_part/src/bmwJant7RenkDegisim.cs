@@ -208,7 +208,7 @@ public GameObject rendWheelFR9;
   rendWheelRR = GameObject.Find("wheelCamaroRR");
   rendWheelRL = GameObject.Find("wheelCamaroRL");
   
-   jantRenk = PlayerPrefs.GetInt("bmwJant0Renk");
+   jantRenk = PlayerPrefs.GetInt("bmwJant7Renk");
 
 		}else if(Equals(secilenAraba, 1) && secilenJantCadillac == 7){
 				
@@ -217,7 +217,7 @@ public GameObject rendWheelFR9;
   rendWheelRR = GameObject.Find("wheelCamaroRR2");
   rendWheelRL = GameObject.Find("wheelCamaroRL2");
   
-   jantRenk = PlayerPrefs.GetInt("cadillacJant0Renk");
+   jantRenk = PlayerPrefs.GetInt("cadillacJant7Renk");
 
 		}else if(Equals(secilenAraba, 2) && secilenJantSS == 7){
 				
@@ -226,7 +226,7 @@ public GameObject rendWheelFR9;
   rendWheelRR = GameObject.Find("wheelCamaroRR3");
   rendWheelRL = GameObject.Find("wheelCamaroRL3");
   
-   jantRenk = PlayerPrefs.GetInt("ssJant0Renk");
+   jantRenk = PlayerPrefs.GetInt("ssJant7Renk");
 
 		}else if(Equals(secilenAraba, 3) && secilenJant350Z == 7){
 				
@@ -235,7 +235,7 @@ public GameObject rendWheelFR9;
   rendWheelRR = GameObject.Find("wheelCamaroRR4");
   rendWheelRL = GameObject.Find("wheelCamaroRL4");
   
-   jantRenk = PlayerPrefs.GetInt("z350Jant0Renk");
+   jantRenk = PlayerPrefs.GetInt("z350Jant7Renk");
 
 		}else if(Equals(secilenAraba, 4) && secilenJantEvo == 7){
 				
@@ -244,7 +244,7 @@ public GameObject rendWheelFR9;
   rendWheelRR = GameObject.Find("wheelCamaroRR5");
   rendWheelRL = GameObject.Find("wheelCamaroRL5");
   
-   jantRenk = PlayerPrefs.GetInt("evoJant0Renk");
+   jantRenk = PlayerPrefs.GetInt("evoJant7Renk");
 
 		}else if(Equals(secilenAraba, 5) && secilenJantMercedes == 7){
 				
@@ -253,7 +253,7 @@ public GameObject rendWheelFR9;
   rendWheelRR = GameObject.Find("wheelCamaroRR6");
   rendWheelRL = GameObject.Find("wheelCamaroRL6");
   
-   jantRenk = PlayerPrefs.GetInt("mersoJant0Renk");
+   jantRenk = PlayerPrefs.GetInt("mercedesJant7Renk");
 
 		}else if(Equals(secilenAraba, 6) && secilenJantCharger == 7){
 				
@@ -262,7 +262,7 @@ public GameObject rendWheelFR9;
   rendWheelRR = GameObject.Find("wheelCamaroRR7");
   rendWheelRL = GameObject.Find("wheelCamaroRL7");
   
-   jantRenk = PlayerPrefs.GetInt("dodgeJant0Renk");
+   jantRenk = PlayerPrefs.GetInt("chargerJant7Renk");
 
 		}else if(Equals(secilenAraba, 7) && secilenJantMuscle == 7){
 				
@@ -271,7 +271,7 @@ public GameObject rendWheelFR9;
   rendWheelRR = GameObject.Find("wheelCamaroRR8");
   rendWheelRL = GameObject.Find("wheelCamaroRL8");
   
-   jantRenk = PlayerPrefs.GetInt("camaroJant0Renk");
+   jantRenk = PlayerPrefs.GetInt("muscleJant7Renk");
 
 		}else if(Equals(secilenAraba, 8) && secilenJantGtr == 7){
 				
@@ -280,7 +280,7 @@ public GameObject rendWheelFR9;
   rendWheelRR = GameObject.Find("wheelCamaroRR9");
   rendWheelRL = GameObject.Find("wheelCamaroRL9");
   
-   jantRenk = PlayerPrefs.GetInt("gtrJant0Renk");
+   jantRenk = PlayerPrefs.GetInt("gtrJant7Renk");
 
 		}else{
 		// No car has this rim fitted, so the race set is hidden. With jantRenk never set in this
@@ -925,7 +925,7 @@ public GameObject rendWheelFR9;
 		// Mercedes uses set 6 and the wheelCamaro*6 objects.
 		if(secilenJantMercedes == 7){ 
 	
-	jantRenk6 = PlayerPrefs.GetInt("mersoJant7Renk");
+	jantRenk6 = PlayerPrefs.GetInt("mercedesJant7Renk");
 
 		rendWheelFR6.active = true;
   rendWheelFL6.active = true;
@@ -1026,7 +1026,7 @@ public GameObject rendWheelFR9;
 		// Charger uses set 7 and the wheelCamaro*7 objects.
 		if(secilenJantCharger == 7){ 
 	
-	jantRenk7 = PlayerPrefs.GetInt("dodgeJant7Renk");
+	jantRenk7 = PlayerPrefs.GetInt("chargerJant7Renk");
 
 		rendWheelFR7.active = true;
   rendWheelFL7.active = true;
@@ -1128,7 +1128,7 @@ public GameObject rendWheelFR9;
 		// Muscle uses set 8 and the wheelCamaro*8 objects.
 		if(secilenJantMuscle == 7){ 
 	
-	jantRenk8 = PlayerPrefs.GetInt("camaroJant7Renk");
+	jantRenk8 = PlayerPrefs.GetInt("muscleJant7Renk");
 
 		rendWheelFR8.active = true;
   rendWheelFL8.active = true;

@@ -248,7 +248,7 @@ public class bmwJant8RenkDegisim : MonoBehaviour
 				rendWheelRL = GameObject.Find("wheelGtrRL");
 				// The colour is read per car, and 0 is the result when nothing was saved, which
 				// selects material0.
-				jantRenk = PlayerPrefs.GetInt("bmwJant0Renk");
+				jantRenk = PlayerPrefs.GetInt("bmwJant8Renk");
 			}
 			else if (RuntimeServices.EqualityOperator(secilenAraba, 1) && secilenJantCadillac == 8)
 			{
@@ -256,7 +256,7 @@ public class bmwJant8RenkDegisim : MonoBehaviour
 				rendWheelFL = GameObject.Find("wheelGtrFL2");
 				rendWheelRR = GameObject.Find("wheelGtrRR2");
 				rendWheelRL = GameObject.Find("wheelGtrRL2");
-				jantRenk = PlayerPrefs.GetInt("cadillacJant0Renk");
+				jantRenk = PlayerPrefs.GetInt("cadillacJant8Renk");
 			}
 			else if (RuntimeServices.EqualityOperator(secilenAraba, 2) && secilenJantSS == 8)
 			{
@@ -264,7 +264,7 @@ public class bmwJant8RenkDegisim : MonoBehaviour
 				rendWheelFL = GameObject.Find("wheelGtrFL3");
 				rendWheelRR = GameObject.Find("wheelGtrRR3");
 				rendWheelRL = GameObject.Find("wheelGtrRL3");
-				jantRenk = PlayerPrefs.GetInt("ssJant0Renk");
+				jantRenk = PlayerPrefs.GetInt("ssJant8Renk");
 			}
 			else if (RuntimeServices.EqualityOperator(secilenAraba, 3) && secilenJant350Z == 8)
 			{
@@ -272,7 +272,7 @@ public class bmwJant8RenkDegisim : MonoBehaviour
 				rendWheelFL = GameObject.Find("wheelGtrFL4");
 				rendWheelRR = GameObject.Find("wheelGtrRR4");
 				rendWheelRL = GameObject.Find("wheelGtrRL4");
-				jantRenk = PlayerPrefs.GetInt("z350Jant0Renk");
+				jantRenk = PlayerPrefs.GetInt("z350Jant8Renk");
 			}
 			else if (RuntimeServices.EqualityOperator(secilenAraba, 4) && secilenJantEvo == 8)
 			{
@@ -280,7 +280,7 @@ public class bmwJant8RenkDegisim : MonoBehaviour
 				rendWheelFL = GameObject.Find("wheelGtrFL5");
 				rendWheelRR = GameObject.Find("wheelGtrRR5");
 				rendWheelRL = GameObject.Find("wheelGtrRL5");
-				jantRenk = PlayerPrefs.GetInt("evoJant0Renk");
+				jantRenk = PlayerPrefs.GetInt("evoJant8Renk");
 			}
 			else if (RuntimeServices.EqualityOperator(secilenAraba, 5) && secilenJantMercedes == 8)
 			{
@@ -288,7 +288,7 @@ public class bmwJant8RenkDegisim : MonoBehaviour
 				rendWheelFL = GameObject.Find("wheelGtrFL6");
 				rendWheelRR = GameObject.Find("wheelGtrRR6");
 				rendWheelRL = GameObject.Find("wheelGtrRL6");
-				jantRenk = PlayerPrefs.GetInt("mersoJant0Renk");
+				jantRenk = PlayerPrefs.GetInt("mercedesJant8Renk");
 			}
 			else if (RuntimeServices.EqualityOperator(secilenAraba, 6) && secilenJantCharger == 8)
 			{
@@ -296,7 +296,7 @@ public class bmwJant8RenkDegisim : MonoBehaviour
 				rendWheelFL = GameObject.Find("wheelGtrFL7");
 				rendWheelRR = GameObject.Find("wheelGtrRR7");
 				rendWheelRL = GameObject.Find("wheelGtrRL7");
-				jantRenk = PlayerPrefs.GetInt("dodgeJant0Renk");
+				jantRenk = PlayerPrefs.GetInt("chargerJant8Renk");
 			}
 			else if (RuntimeServices.EqualityOperator(secilenAraba, 7) && secilenJantMuscle == 8)
 			{
@@ -304,7 +304,7 @@ public class bmwJant8RenkDegisim : MonoBehaviour
 				rendWheelFL = GameObject.Find("wheelGtrFL8");
 				rendWheelRR = GameObject.Find("wheelGtrRR8");
 				rendWheelRL = GameObject.Find("wheelGtrRL8");
-				jantRenk = PlayerPrefs.GetInt("camaroJant0Renk");
+				jantRenk = PlayerPrefs.GetInt("muscleJant8Renk");
 			}
 			else if (RuntimeServices.EqualityOperator(secilenAraba, 8) && secilenJantGtr == 8)
 			{
@@ -312,7 +312,7 @@ public class bmwJant8RenkDegisim : MonoBehaviour
 				rendWheelFL = GameObject.Find("wheelGtrFL9");
 				rendWheelRR = GameObject.Find("wheelGtrRR9");
 				rendWheelRL = GameObject.Find("wheelGtrRL9");
-				jantRenk = PlayerPrefs.GetInt("gtrJant0Renk");
+				jantRenk = PlayerPrefs.GetInt("gtrJant8Renk");
 			}
 			else
 			{
@@ -837,11 +837,11 @@ public class bmwJant8RenkDegisim : MonoBehaviour
 				rendWheelRR5.active = false;
 				rendWheelRL5.active = false;
 			}
-			// Mercedes is car index 5 and uses wheel set 6. Its colour key uses the "merso"
+			// Mercedes is car index 5 and uses wheel set 6. Its colour key uses the "mercedes"
 			// prefix.
 			if (secilenJantMercedes == 8)
 			{
-				jantRenk6 = PlayerPrefs.GetInt("mersoJant8Renk");
+				jantRenk6 = PlayerPrefs.GetInt("mercedesJant8Renk");
 				rendWheelFR6.active = true;
 				rendWheelFL6.active = true;
 				rendWheelRR6.active = true;
@@ -921,10 +921,10 @@ public class bmwJant8RenkDegisim : MonoBehaviour
 				rendWheelRR6.active = false;
 				rendWheelRL6.active = false;
 			}
-			// Charger is car index 6 and uses wheel set 7. Its colour key uses the "dodge" prefix.
+			// Charger is car index 6 and uses wheel set 7. Its colour key uses the "charger" prefix.
 			if (secilenJantCharger == 8)
 			{
-				jantRenk7 = PlayerPrefs.GetInt("dodgeJant8Renk");
+				jantRenk7 = PlayerPrefs.GetInt("chargerJant8Renk");
 				rendWheelFR7.active = true;
 				rendWheelFL7.active = true;
 				rendWheelRR7.active = true;
@@ -1004,10 +1004,10 @@ public class bmwJant8RenkDegisim : MonoBehaviour
 				rendWheelRR7.active = false;
 				rendWheelRL7.active = false;
 			}
-			// Muscle is car index 7 and uses wheel set 8. Its colour key uses the "camaro" prefix.
+			// Muscle is car index 7 and uses wheel set 8. Its colour key uses the "muscle" prefix.
 			if (secilenJantMuscle == 8)
 			{
-				jantRenk8 = PlayerPrefs.GetInt("camaroJant8Renk");
+				jantRenk8 = PlayerPrefs.GetInt("muscleJant8Renk");
 				rendWheelFR8.active = true;
 				rendWheelFL8.active = true;
 				rendWheelRR8.active = true;

@@ -22,17 +22,17 @@ public class frenlambasi : MonoBehaviour
 
     public virtual void Update()
     {
-        // The light turns off when Space is pressed and back on when it is released, so it is lit
-        // whenever Space is not held.
+        // The light turns on when Space is pressed and off again when it is released, so it is lit
+        // only while Space is held.
         if (Input.GetKeyDown(KeyCode.Space))
-        {
-            brakeLight.renderer.enabled = false;
-            brakeLightkapali.renderer.enabled = true;
-        }
-        else if (Input.GetKeyUp(KeyCode.Space))
         {
             brakeLight.renderer.enabled = true;
             brakeLightkapali.renderer.enabled = false;
+        }
+        else if (Input.GetKeyUp(KeyCode.Space))
+        {
+            brakeLight.renderer.enabled = false;
+            brakeLightkapali.renderer.enabled = true;
         }
     }
 }

@@ -194,7 +194,7 @@ public class gtrJantlar : MonoBehaviour {
 	public virtual void Update (){
 		// The saved values are re-read and redrawn every frame only in this scene, so changes made
 		// elsewhere on the screen appear at once; in other scenes the rims stay as Awake set them.
-		if(Application.loadedLevelName == "000gtrtest"){
+		if(Application.loadedLevelName == "arabasecimison"){
 			jant = PlayerPrefs.GetInt ("secilenJantGtr");
 			jantRenkleri [0] = PlayerPrefs.GetInt ("gtrJant0Renk");
 			jantRenkleri [1] = PlayerPrefs.GetInt ("gtrJant1Renk");

@@ -77,11 +77,11 @@ public class jantRengiDegisimi : MonoBehaviour{
 		renderer.materials[1].mainTexture = renkler[jantRengi];
 		}
 		else if(gameObject.name== "wheelBmwFR8Renkli" || gameObject.name== "wheelBmwFL8Renkli" || gameObject.name== "wheelBmwRL8Renkli" || gameObject.name== "wheelBmwRR8Renkli"){
-		jantRengi=PlayerPrefs.GetInt("rx8Jant0Renk");
+		jantRengi=PlayerPrefs.GetInt("subaruJant0Renk");
 		renderer.materials[1].mainTexture = renkler[jantRengi];
 		}
 		else if(gameObject.name== "wheelBmwFR9Renkli" || gameObject.name== "wheelBmwFL9Renkli" || gameObject.name== "wheelBmwRL9Renkli" || gameObject.name== "wheelBmwRR9Renkli"){
-		jantRengi=PlayerPrefs.GetInt("subaruJant0Renk");
+		jantRengi=PlayerPrefs.GetInt("rx8Jant0Renk");
 		renderer.materials[1].mainTexture = renkler[jantRengi];
 		}
 		else if(gameObject.name== "wheelBmwFR10Renkli" || gameObject.name== "wheelBmwFL10Renkli" || gameObject.name== "wheelBmwRL10Renkli" || gameObject.name== "wheelBmwRR10Renkli"){
@@ -144,11 +144,11 @@ public class jantRengiDegisimi : MonoBehaviour{
 		renderer.materials[1].mainTexture = renkler[jantRengi];
 		}
 		else if(gameObject.name== "wheelCadillacFR8Renkli" || gameObject.name== "wheelCadillacFL8Renkli" || gameObject.name== "wheelCadillacRL8Renkli" || gameObject.name== "wheelCadillacRR8Renkli"){
-		jantRengi=PlayerPrefs.GetInt("rx8Jant1Renk");
+		jantRengi=PlayerPrefs.GetInt("subaruJant1Renk");
 		renderer.materials[1].mainTexture = renkler[jantRengi];
 		}
 		else if(gameObject.name== "wheelCadillacFR9Renkli" || gameObject.name== "wheelCadillacFL9Renkli" || gameObject.name== "wheelCadillacRL9Renkli" || gameObject.name== "wheelCadillacRR9Renkli"){
-		jantRengi=PlayerPrefs.GetInt("subaruJant1Renk");
+		jantRengi=PlayerPrefs.GetInt("rx8Jant1Renk");
 		renderer.materials[1].mainTexture = renkler[jantRengi];
 		}
 		else if(gameObject.name== "wheelCadillacFR10Renkli" || gameObject.name== "wheelCadillacFL10Renkli" || gameObject.name== "wheelCadillacRL10Renkli" || gameObject.name== "wheelCadillacRR10Renkli"){
@@ -234,14 +234,14 @@ public class jantRengiDegisimi : MonoBehaviour{
 		renderer.materials[4].mainTexture = renkler[jantRengi];
 		}
 		else if(gameObject.name== "wheelSsFR8Renkli" || gameObject.name== "wheelSsFL8Renkli" || gameObject.name== "wheelSsRL8Renkli" || gameObject.name== "wheelSsRR8Renkli"){
-		jantRengi=PlayerPrefs.GetInt("rx8Jant2Renk");
+		jantRengi=PlayerPrefs.GetInt("subaruJant2Renk");
 		renderer.materials[1].mainTexture = renkler[jantRengi];
 		renderer.materials[2].mainTexture = renkler[jantRengi];
 		renderer.materials[3].mainTexture = renkler[jantRengi];
 		renderer.materials[4].mainTexture = renkler[jantRengi];
 		}
 		else if(gameObject.name== "wheelSsFR9Renkli" || gameObject.name== "wheelSsFL9Renkli" || gameObject.name== "wheelSsRL9Renkli" || gameObject.name== "wheelSsRR9Renkli"){
-		jantRengi=PlayerPrefs.GetInt("subaruJant2Renk");
+		jantRengi=PlayerPrefs.GetInt("rx8Jant2Renk");
 		renderer.materials[1].mainTexture = renkler[jantRengi];
 		renderer.materials[2].mainTexture = renkler[jantRengi];
 		renderer.materials[3].mainTexture = renkler[jantRengi];
@@ -327,11 +327,11 @@ public class jantRengiDegisimi : MonoBehaviour{
 		renderer.materials[1].mainTexture = renkler[jantRengi];
 		}
 		else if(gameObject.name== "wheel350zFR8Renkli" || gameObject.name== "wheel350zFL8Renkli" || gameObject.name== "wheel350zRL8Renkli" || gameObject.name== "wheel350zRR8Renkli"){
-		jantRengi=PlayerPrefs.GetInt("rx8Jant3Renk");
+		jantRengi=PlayerPrefs.GetInt("subaruJant3Renk");
 		renderer.materials[1].mainTexture = renkler[jantRengi];
 		}
 		else if(gameObject.name== "wheel350zFR9Renkli" || gameObject.name== "wheel350zFL9Renkli" || gameObject.name== "wheel350zRL9Renkli" || gameObject.name== "wheel350zRR9Renkli"){
-		jantRengi=PlayerPrefs.GetInt("subaruJant3Renk");
+		jantRengi=PlayerPrefs.GetInt("rx8Jant3Renk");
 		renderer.materials[1].mainTexture = renkler[jantRengi];
 		}
 		else if(gameObject.name== "wheel350zFR10Renkli" || gameObject.name== "wheel350zFL10Renkli" || gameObject.name== "wheel350zRL10Renkli" || gameObject.name== "wheel350zRR10Renkli"){
@@ -393,11 +393,11 @@ public class jantRengiDegisimi : MonoBehaviour{
 		renderer.materials[1].mainTexture = renkler[jantRengi];
 		}
 		else if(gameObject.name== "wheelEvoFR8Renkli" || gameObject.name== "wheelEvoFL8Renkli" || gameObject.name== "wheelEvoRL8Renkli" || gameObject.name== "wheelEvoRR8Renkli"){
-		jantRengi=PlayerPrefs.GetInt("rx8Jant4Renk");
+		jantRengi=PlayerPrefs.GetInt("subaruJant4Renk");
 		renderer.materials[1].mainTexture = renkler[jantRengi];
 		}
 		else if(gameObject.name== "wheelEvoFR9Renkli" || gameObject.name== "wheelEvoFL9Renkli" || gameObject.name== "wheelEvoRL9Renkli" || gameObject.name== "wheelEvoRR9Renkli"){
-		jantRengi=PlayerPrefs.GetInt("subaruJant4Renk");
+		jantRengi=PlayerPrefs.GetInt("rx8Jant4Renk");
 		renderer.materials[1].mainTexture = renkler[jantRengi];
 		}
 		else if(gameObject.name== "wheelEvoFR10Renkli" || gameObject.name== "wheelEvoFL10Renkli" || gameObject.name== "wheelEvoRL10Renkli" || gameObject.name== "wheelEvoRR10Renkli"){
@@ -459,11 +459,11 @@ public class jantRengiDegisimi : MonoBehaviour{
 		renderer.materials[1].mainTexture = renkler[jantRengi];
 		}
 		else if(gameObject.name== "wheelMersoFR8Renkli" || gameObject.name== "wheelMersoFL8Renkli" || gameObject.name== "wheelMersoRL8Renkli" || gameObject.name== "wheelMersoRR8Renkli"){
-		jantRengi=PlayerPrefs.GetInt("rx8Jant5Renk");
+		jantRengi=PlayerPrefs.GetInt("subaruJant5Renk");
 		renderer.materials[1].mainTexture = renkler[jantRengi];
 		}
 		else if(gameObject.name== "wheelMersoFR9Renkli" || gameObject.name== "wheelMersoFL9Renkli" || gameObject.name== "wheelMersoRL9Renkli" || gameObject.name== "wheelMersoRR9Renkli"){
-		jantRengi=PlayerPrefs.GetInt("subaruJant5Renk");
+		jantRengi=PlayerPrefs.GetInt("rx8Jant5Renk");
 		renderer.materials[1].mainTexture = renkler[jantRengi];
 		}
 		else if(gameObject.name== "wheelMersoFR10Renkli" || gameObject.name== "wheelMersoFL10Renkli" || gameObject.name== "wheelMersoRL10Renkli" || gameObject.name== "wheelMersoRR10Renkli"){
@@ -525,11 +525,11 @@ public class jantRengiDegisimi : MonoBehaviour{
 		renderer.materials[1].mainTexture = renkler[jantRengi];
 		}
 		else if(gameObject.name== "wheelDodgeFR8Renkli" || gameObject.name== "wheelDodgeFL8Renkli" || gameObject.name== "wheelDodgeRL8Renkli" || gameObject.name== "wheelDodgeRR8Renkli"){
-		jantRengi=PlayerPrefs.GetInt("rx8Jant6Renk");
+		jantRengi=PlayerPrefs.GetInt("subaruJant6Renk");
 		renderer.materials[1].mainTexture = renkler[jantRengi];
 		}
 		else if(gameObject.name== "wheelDodgeFR9Renkli" || gameObject.name== "wheelDodgeFL9Renkli" || gameObject.name== "wheelDodgeRL9Renkli" || gameObject.name== "wheelDodgeRR9Renkli"){
-		jantRengi=PlayerPrefs.GetInt("subaruJant6Renk");
+		jantRengi=PlayerPrefs.GetInt("rx8Jant6Renk");
 		renderer.materials[1].mainTexture = renkler[jantRengi];
 		}
 		else if(gameObject.name== "wheelDodgeFR10Renkli" || gameObject.name== "wheelDodgeFL10Renkli" || gameObject.name== "wheelDodgeRL10Renkli" || gameObject.name== "wheelDodgeRR10Renkli"){
@@ -591,11 +591,11 @@ public class jantRengiDegisimi : MonoBehaviour{
 		renderer.materials[1].mainTexture = renkler[jantRengi];
 		}
 		else if(gameObject.name== "wheelCamaroFR8Renkli" || gameObject.name== "wheelCamaroFL8Renkli" || gameObject.name== "wheelCamaroRL8Renkli" || gameObject.name== "wheelCamaroRR8Renkli"){
-		jantRengi=PlayerPrefs.GetInt("rx8Jant7Renk");
+		jantRengi=PlayerPrefs.GetInt("subaruJant7Renk");
 		renderer.materials[1].mainTexture = renkler[jantRengi];
 		}
 		else if(gameObject.name== "wheelCamaroFR9Renkli" || gameObject.name== "wheelCamaroFL9Renkli" || gameObject.name== "wheelCamaroRL9Renkli" || gameObject.name== "wheelCamaroRR9Renkli"){
-		jantRengi=PlayerPrefs.GetInt("subaruJant7Renk");
+		jantRengi=PlayerPrefs.GetInt("rx8Jant7Renk");
 		renderer.materials[1].mainTexture = renkler[jantRengi];
 		}
 		else if(gameObject.name== "wheelCamaroFR10Renkli" || gameObject.name== "wheelCamaroFL10Renkli" || gameObject.name== "wheelCamaroRL10Renkli" || gameObject.name== "wheelCamaroRR10Renkli"){
@@ -658,11 +658,11 @@ public class jantRengiDegisimi : MonoBehaviour{
 		renderer.materials[0].mainTexture = renkler[jantRengi];
 		}
 		else if(gameObject.name== "wheelGtrFR8Renkli" || gameObject.name== "wheelGtrFL8Renkli" || gameObject.name== "wheelGtrRL8Renkli" || gameObject.name== "wheelGtrRR8Renkli"){
-		jantRengi=PlayerPrefs.GetInt("rx8Jant8Renk");
+		jantRengi=PlayerPrefs.GetInt("subaruJant8Renk");
 		renderer.materials[0].mainTexture = renkler[jantRengi];
 		}
 		else if(gameObject.name== "wheelGtrFR9Renkli" || gameObject.name== "wheelGtrFL9Renkli" || gameObject.name== "wheelGtrRL9Renkli" || gameObject.name== "wheelGtrRR9Renkli"){
-		jantRengi=PlayerPrefs.GetInt("subaruJant8Renk");
+		jantRengi=PlayerPrefs.GetInt("rx8Jant8Renk");
 		renderer.materials[0].mainTexture = renkler[jantRengi];
 		}
 		else if(gameObject.name== "wheelGtrFR10Renkli" || gameObject.name== "wheelGtrFL10Renkli" || gameObject.name== "wheelGtrRL10Renkli" || gameObject.name== "wheelGtrRR10Renkli"){

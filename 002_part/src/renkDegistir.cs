@@ -24,7 +24,7 @@ public class renkDegistir : MonoBehaviour {
 		arabaRenkKodlari[5] = "secilenRenkMustang";
 		arabaRenkKodlari[6] = "secilenRenkSx240";
 		arabaRenkKodlari[7] = "secilenRenkRx8";
-		arabaRenkKodlari[8] = "secilenRenk350z";
+		arabaRenkKodlari[8] = "secilenRenk350Z";
 		arabaRenkKodlari[9] = "secilenRenkSubaru";
 		arabaRenkKodlari[10] = "secilenRenkEvo";
 		arabaRenkKodlari[11] = "secilenRenkSupra";

@@ -203,7 +203,7 @@ public sagYeni sagYeni;
 			unlock.unlocklar[14] = PlayerPrefs.GetInt("camaroUnlock");
 			unlock.unlocklar[15] = PlayerPrefs.GetInt("gtrUnlock");
 			unlock.unlocklar[16] = PlayerPrefs.GetInt("corvetteUnlock");
-			unlock.unlocklar[17] = PlayerPrefs.GetInt("fordGtUnlock");
+			unlock.unlocklar[17] = PlayerPrefs.GetInt("gtUnlock");
 			unlock.unlocklar[18] = PlayerPrefs.GetInt("ccxUnlock");
 			// The table has slots 0..19 only. Indices 20..23, which this menu can reach, get no
 			// entry from this method.

@@ -30,7 +30,7 @@ public class spoilerHBttn : MonoBehaviour
 	void OnMouseDown()
 	{
 		// Only acts when this saved flag is 1. An unset key reads as 0.
-		if(PlayerPrefs.GetInt("spoilerIKilit") == 1)
+		if(PlayerPrefs.GetInt("spoilerHKilit") == 1)
 		{
 			// Index mapping: 7 is Rx8, 8 is 350Z, 9 is Subaru, 16 is Corvette and 17 is Gt. Values
 			// outside 0–17 are ignored.
