@@ -1,10 +1,11 @@
 // Stand-in for Unity: Transform. Position and rotation are kept in world space; the parent link
 // serves the hierarchy (active state, transform.parent).
+using System.Collections;
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public sealed class Transform : Component
+    public sealed class Transform : Component, IEnumerable
     {
         private Transform parentTransform;
         internal readonly List<Transform> children = new List<Transform>();
@@ -33,6 +34,9 @@ namespace UnityEngine
 
         /// <summary>Turns about the object's local axes by these Euler angles.</summary>
         public void Rotate(Vector3 eulerAngles) { rotation = rotation * Quaternion.Euler(eulerAngles); }
+
+        /// <summary>The children, as foreach over a Transform gives them in Unity.</summary>
+        public IEnumerator GetEnumerator() { return children.ToArray().GetEnumerator(); }
 
         public void LookAt(Transform target)
         {
