@@ -1,3 +1,5 @@
+using System;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -23,6 +25,19 @@ public abstract class GameTest
     protected static T Add<T>(string name, GameObject parent = null) where T : Component, new()
     {
         return Obj(name, parent).AddComponent<T>();
+    }
+
+    /// <summary>Fills the component's empty Inspector fields (objects and components, skip aside) with new objects named after them.</summary>
+    protected static T Wire<T>(T c, params string[] skip) where T : Component
+    {
+        foreach (FieldInfo f in c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+        {
+            if (f.GetValue(c) != null || Array.IndexOf(skip, f.Name) >= 0) continue;
+            if (f.FieldType == typeof(GameObject)) f.SetValue(c, Obj(f.Name));
+            else if (f.FieldType == typeof(Transform)) f.SetValue(c, Obj(f.Name).transform);
+            else if (typeof(Component).IsAssignableFrom(f.FieldType)) f.SetValue(c, Obj(f.Name).AddComponent(f.FieldType));
+        }
+        return c;
     }
 
     protected static GUIText Text(string name) { return Add<GUIText>(name); }
