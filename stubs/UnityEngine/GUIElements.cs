@@ -1,13 +1,18 @@
 // Stand-in for Unity: the old GUI elements GUIText and GUITexture, and GUISkin.
 namespace UnityEngine
 {
-    public class GUIText : Behaviour
+    /// <summary>A GUI element is hit by a click only while it is enabled.</summary>
+    public class GUIElement : Behaviour
+    {
+    }
+
+    public class GUIText : GUIElement
     {
         public string text = "";
         public Material material = new Material();
     }
 
-    public class GUITexture : Behaviour
+    public class GUITexture : GUIElement
     {
         public Texture texture;
         public Color color = new Color(0.5f, 0.5f, 0.5f, 0.5f);

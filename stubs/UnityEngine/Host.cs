@@ -94,11 +94,13 @@ namespace UnityEngine
             while (Time.now < end - 1e-6) Frame();
         }
 
-        /// <summary>A click on the object: mouse button 0 is down this frame and OnMouseDown runs on its behaviours.</summary>
+        /// <summary>A click on the object: mouse button 0 is down this frame and OnMouseDown runs on its
+        /// behaviours, unless the object is a disabled GUI element with no collider, which a click misses.</summary>
         public static void Click(GameObject go)
         {
             Input.mouseDown = true;
-            events.Add(() => SendAll(go, "OnMouseDown"));
+            GUIElement element = go.GetComponent<GUIElement>();
+            if (go.collider != null || element == null || element.enabled) events.Add(() => SendAll(go, "OnMouseDown"));
             Frame();
         }
 
