@@ -1,0 +1,320 @@
+using UnityEngine;
+using Xunit;
+
+public class RaceTests : GameTest
+{
+    private static readonly string[] CarNames =
+    {
+        "bmw", "cadillac", "charger", "mercedes", "ss", "mustang", "sx240", "rx8", "nissanz", "subaru", "evo", "supra",
+        "gto", "camaro90", "muscle", "gtr", "corvette", "fordGT", "ccx", "agera",
+    };
+    private static readonly string[] CameraNames =
+    {
+        "Bmw", "Cadillac", "Charger", "Mercedes", "Ss", "Mustang", "Sx240", "Rx8", "350z", "Subaru", "Evo", "Supra",
+        "Gto", "Camaro90", "Muscle", "Gtr", "Corvette", "FordGT", "Ccx", "Agera",
+    };
+    private const int Chosen = 2;
+
+    private readonly GameObject[] cars = new GameObject[20];
+    private readonly GameObject[] cameras = new GameObject[20];
+    private readonly finish bitis;
+    private readonly taymir zaman;
+    private readonly uciki ucIki;
+    private readonly CarControl control;
+    private readonly CarSound sound;
+
+    /// <summary>A level scene: the 20 cars with their cameras, spawn, the countdown, the clock and the finish line.</summary>
+    public RaceTests() : base("bolum1")
+    {
+        PlayerPrefs.SetInt("secilenAraba", Chosen);
+        for (int i = 0; i < 20; i++)
+        {
+            cars[i] = Obj(CarNames[i]);
+            cars[i].tag = "araba";
+            cars[i].AddComponent<Rigidbody>();
+            cars[i].AddComponent<Collider>();
+            cars[i].AddComponent<CarControl>();
+            cars[i].AddComponent<CarSound>();
+            cameras[i] = Obj("camera" + CameraNames[i]);
+            Obj("finish" + CameraNames[i]);
+        }
+        control = cars[Chosen].GetComponent<CarControl>();
+        sound = cars[Chosen].GetComponent<CarSound>();
+        Obj("finish");
+        Obj("crashed");
+        Add<spawn>("spawn");
+        ucIki = Add<uciki>("uciki");
+        ucIki.cg = Text("cg");
+        bitis = Add<finish>("finishLine");
+        bitis.gameObject.AddComponent<Collider>().isTrigger = true;
+        zaman = Add<taymir>("taymir");
+        zaman.saniye = Text("saniye");
+        for (int i = 0; i < 4; i++) zaman.resimler[i] = Picture("sure" + i);
+        zaman.timeLeft = 100;
+        zaman.bitis = bitis;
+        zaman.ucIki = ucIki;
+        ucIki.bitis = bitis;
+        bitis.zaman = zaman;
+        Wire(bitis, "cinematik1", "cinematik2", "cinematik3", "cinematik4", "cinematik5");
+        bitis.okBttnTiming2x.border = bitis.timing2x;
+        bitis.okBttnTiming3x.border = bitis.timing3x;
+        bitis.okBttnTiming5x.border = bitis.timing5x;
+        for (int i = 0; i < 20; i++)
+        {
+            ucIki.carControls[i] = bitis.carControls[i] = cars[i].GetComponent<CarControl>();
+            bitis.carSounds[i] = cars[i].GetComponent<CarSound>();
+        }
+        Host.Frame();
+    }
+
+    [Fact]
+    public void RaceStartsWithTheChosenCarHeldThroughTheCountdown()
+    {
+        for (int i = 0; i < 20; i++)
+        {
+            Assert.Equal(i == Chosen, cars[i].active);
+            Assert.Equal(i == Chosen, cameras[i].active);
+        }
+        Host.SetAxis("Vertical", 1);
+        Host.Run(1f);
+        Assert.Equal("2", ucIki.cg.text);
+        Assert.Equal(0, control.motorInput);
+        Host.Run(2.9f);
+        Assert.Equal(0, control.motorInput);
+        Assert.True(ucIki.cg.enabled);
+        Host.Run(0.2f);
+        Assert.False(ucIki.cg.enabled);
+        Assert.Equal(1, control.motorInput);
+        float speed = cars[Chosen].rigidbody.velocity.z;
+        Host.Frame();
+        Assert.True(cars[Chosen].rigidbody.velocity.z > speed);
+    }
+
+    [Fact]
+    public void ClockRunsAfterTheCountdownShowsItsBandAndEndsTheRun()
+    {
+        Host.Run(3.9f);
+        Assert.Equal(100, zaman.timeLeft);
+        Assert.True(zaman.resimler[3].active);
+        Host.Run(11f);
+        Assert.InRange(zaman.timeLeft, 88.9f, 89.2f);
+        Assert.True(zaman.resimler[0].active);
+        Assert.False(zaman.resimler[3].active);
+        Assert.Matches(@"^01:29:-?\d$", zaman.saniye.text);
+        Host.Run(30f);
+        Assert.True(zaman.resimler[1].active);
+        Host.Run(30f);
+        Assert.True(zaman.resimler[2].active);
+        Assert.Equal(Color.red, zaman.saniye.material.color);
+        Assert.False(bitis.timeIsUp);
+        Host.Run(30f);
+        Assert.True(bitis.timeIsUp);
+        for (int i = 0; i < 4; i++) Assert.False(zaman.resimler[i].active);
+    }
+
+    [Fact]
+    public void ClockStopsAtTheFinishLine()
+    {
+        Host.Run(10f);
+        Host.TriggerEnter(bitis.gameObject, cars[Chosen].collider);
+        float left = zaman.timeLeft;
+        Host.Run(5f);
+        Assert.Equal(left, zaman.timeLeft);
+    }
+
+    [Fact]
+    public void SlidingEarnsDriftPointsFiveTimesAsFastInTheZone()
+    {
+        puan5x zone = Add<puan5x>("puan5x");
+        zone.carSounds[Chosen] = sound;
+        Host.Frame();
+        Rigidbody body = cars[Chosen].rigidbody;
+        body.velocity = new Vector3(0, 0, 20);
+        Host.Run(1f);
+        Assert.Equal(0, sound.geciciPuan);
+        Assert.Equal(2, sound.currentGear);
+
+        body.velocity = new Vector3(5, 0, 0);
+        Host.Run(1f);
+        int outside = sound.geciciPuan;
+        Assert.InRange(outside, 45, 55);
+        Assert.Equal(0, sound.currentGear);
+
+        Host.TriggerEnter(zone.gameObject, cars[Chosen].collider);
+        Assert.True(sound.ekstra);
+        Host.Run(0.98f);
+        Assert.InRange(sound.geciciPuan - outside, 240, 260);
+
+        Host.TriggerExit(zone.gameObject, cars[Chosen].collider);
+        Assert.False(sound.ekstra);
+        body.velocity = new Vector3(60, 0, 60);
+        Host.Frame();
+        Assert.Equal(5, sound.currentGear);
+    }
+
+    [Fact]
+    public void CrashZoneEndsTheRunAndSlowsTheSpinner()
+    {
+        donme spinner = Add<donme>("donme");
+        spinner.speed = 0.2f;
+        CrashZone zone = Add<CrashZone>("crashZone");
+        zone.gameObject.AddComponent<Collider>().isTrigger = true;
+        zone.finish = bitis;
+        zone.taymir = zaman;
+        zone.donme = spinner;
+        Host.Frame();
+        float turned = spinner.transform.eulerAngles.y;
+        Assert.True(turned > 0);
+
+        Host.TriggerEnter(zone.gameObject, Add<Collider>("rock"));
+        Assert.False(bitis.kaza);
+        Host.TriggerEnter(zone.gameObject, cars[Chosen].collider);
+        Assert.True(bitis.kaza);
+        Assert.False(zone.collider.isTrigger);
+        Assert.Equal(0.1f, zaman.timeLeft);
+        Host.Run(1f);
+        Assert.InRange(spinner.speed, 0.09f, 0.11f);
+        Host.Run(2f);
+        Assert.InRange(spinner.speed, -0.003f, 0f);
+        float stopped = spinner.speed;
+        Host.Run(1f);
+        Assert.Equal(stopped, spinner.speed);
+    }
+
+    [Fact]
+    public void TrafficMovesEndsTheRunOnContactAndJumpsBack()
+    {
+        trafikHareket right = Add<trafikHareket>("trafik");
+        TrafikSolaHareket left = Add<TrafikSolaHareket>("trafikSol");
+        foreach (MonoBehaviour t in new MonoBehaviour[] { right, left })
+        {
+            t.gameObject.AddComponent<Collider>().isTrigger = true;
+            t.gameObject.AddComponent<Rigidbody>().useGravity = false;
+        }
+        right.finish = left.finish = bitis;
+        Host.Run(1f);
+        Assert.InRange(right.transform.position.x, -20.1f, -19.9f);
+        Assert.InRange(left.transform.position.x, -20.1f, -19.9f);
+
+        Collider sag = Add<Collider>("sag"), sol = Add<Collider>("sol");
+        sag.tag = "basaDonSag";
+        sol.tag = "basaDonSol";
+        Host.TriggerEnter(right.gameObject, sag);
+        Host.TriggerEnter(left.gameObject, sol);
+        Assert.Equal(1000, right.transform.position.z);
+        Assert.Equal(-1000, left.transform.position.z);
+
+        Host.TriggerEnter(right.gameObject, cars[Chosen].collider);
+        Assert.True(bitis.kaza);
+        Assert.Equal(0, right.sayi);
+        Assert.True(right.rigidbody.useGravity);
+        Assert.False(right.collider.isTrigger);
+    }
+
+    private void AssertCarStopped()
+    {
+        Assert.False(control.readUserInput);
+        Assert.Equal(0, control.motorInput);
+        Assert.False(cameras[Chosen].active);
+        Assert.True(bitis.finishKameralar[Chosen].active);
+    }
+
+    [Fact]
+    public void TimeUpAndCrashPayTheDriftPoints()
+    {
+        Host.SetAxis("Vertical", 1);
+        Host.Run(5f);
+        sound.geciciPuan = 300;
+        bitis.timeIsUp = true;
+        Host.Frame();
+        AssertCarStopped();
+        Assert.True(bitis.timeIsUpOyunBitti.active);
+        Assert.Equal("300 $", bitis.finishToplamPuan.text);
+        Assert.Equal(300, bitis.next.bolumToplamPuan);
+
+        bitis.timeIsUp = false;
+        sound.geciciPuan = 120;
+        bitis.kaza = true;
+        Host.Frame();
+        AssertCarStopped();
+        Assert.True(bitis.crashedResim.active);
+        Assert.Equal(" - ", bitis.finishExtra.text);
+        Assert.Equal(120, bitis.next.bolumToplamPuan);
+    }
+
+    [Theory]
+    [InlineData(95f, 5)]
+    [InlineData(75f, 3)]
+    [InlineData(45f, 2)]
+    public void FinishLinePaysTheTimeBonusAfterItsPopup(float left, int times)
+    {
+        Host.Run(4f);
+        zaman.timeLeft = left;
+        sound.geciciPuan = 100;
+        Host.TriggerEnter(bitis.gameObject, cars[Chosen].collider);
+        AssertCarStopped();
+        GameObject popup = times == 5 ? bitis.timing5x : times == 3 ? bitis.timing3x : bitis.timing2x;
+        okBttn ok = times == 5 ? bitis.okBttnTiming5x : times == 3 ? bitis.okBttnTiming3x : bitis.okBttnTiming2x;
+        Assert.True(popup.active);
+        Assert.False(bitis.arkaPlan.active);
+
+        Host.Click(ok.gameObject);
+        Host.Frame();
+        Assert.True(bitis.arkaPlan.active);
+        Assert.Equal(100 * times + " $", bitis.finishToplamPuan.text);
+        Assert.Equal(100 * times, bitis.next.bolumToplamPuan);
+    }
+
+    [Fact]
+    public void NextAddsThePayKeepsTheBestScoreAndGoesBackToTheGarage()
+    {
+        PlayerPrefs.SetInt("toplampuan", 1000);
+        PlayerPrefs.SetInt("bolum1MaxPuan", 700);
+        bitis.next.bolumToplamPuan = 500;
+        Host.Click(bitis.next.gameObject);
+        Assert.Equal(1500, PlayerPrefs.GetInt("toplampuan"));
+        Assert.Equal(700, PlayerPrefs.GetInt("bolum1MaxPuan"));
+        Assert.Equal("arabasecimison", Application.loadedLevelName);
+
+        Host.Reset("bolum1");
+        next again = Add<next>("next");
+        again.bolumToplamPuan = 900;
+        Host.Click(again.gameObject);
+        Assert.Equal(900, PlayerPrefs.GetInt("bolum1MaxPuan"));
+    }
+
+    [Fact]
+    public void BrakeLightIsLitWhileSpaceIsHeld()
+    {
+        frenlambasi fren = Add<frenlambasi>("fren");
+        fren.brakeLight = Add<Renderer>("brakeLight").gameObject;
+        fren.brakeLightkapali = Add<Renderer>("brakeLightkapali").gameObject;
+        Host.Frame();
+        Assert.False(fren.brakeLight.renderer.enabled);
+        Host.KeyDown("space");
+        Assert.True(fren.brakeLight.renderer.enabled);
+        Assert.False(fren.brakeLightkapali.renderer.enabled);
+        Host.Frame();
+        Assert.True(fren.brakeLight.renderer.enabled);
+        Host.KeyUp("space");
+        Assert.False(fren.brakeLight.renderer.enabled);
+        Assert.True(fren.brakeLightkapali.renderer.enabled);
+    }
+
+    [Fact]
+    public void RoadShowsTheGearsTexture()
+    {
+        PlayerPrefs.SetInt("secilenAraba", 1);
+        yolTexture yol = Add<yolTexture>("yol");
+        yol.gameObject.AddComponent<Renderer>();
+        yol.bmwCarSound = sound;
+        yol.resim0 = new Texture { name = "vites0" };
+        yol.resim3 = new Texture { name = "vites3" };
+        Host.Frame();
+        Assert.Equal("vites0", yol.renderer.material.mainTexture.name);
+        cars[Chosen].rigidbody.velocity = new Vector3(0, 0, 35);
+        Host.Frame();
+        Host.Frame();
+        Assert.Equal("vites3", yol.renderer.material.mainTexture.name);
+    }
+}
