@@ -1,0 +1,98 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+public class HudTests : GameTest
+{
+    [Fact]
+    public void PauseShowsItsMenuAndMainMenuGoesBack()
+    {
+        pause button = Add<pause>("pause");
+        GUITexture picture = button.gameObject.AddComponent<GUITexture>();
+        button.resume = Picture("resume");
+        button.restart = Picture("restart");
+        button.mainmenu = Picture("mainmenu");
+        button.resim = Picture("resim");
+        mainmenu back = button.mainmenu.gameObject.AddComponent<mainmenu>();
+        back.caarma = button;
+        Host.Frame();
+        Assert.False(button.resume.enabled);
+        Assert.True(button.resim.enabled);
+        Color before = picture.color;
+
+        Host.Hover(button.gameObject);
+        Assert.Equal(Color.green, picture.color);
+        Host.Leave(button.gameObject);
+        Assert.Equal(before, picture.color);
+
+        Host.Click(button.gameObject);
+        Assert.True(button.paused);
+        Assert.False(button.resim.enabled);
+        Assert.True(button.resume.enabled && button.restart.enabled && button.mainmenu.enabled);
+
+        Time.timeScale = 0;
+        Host.Click(back.gameObject);
+        Assert.Equal(1, Time.timeScale);
+        Assert.Equal("arabasecimison", Application.loadedLevelName);
+        Assert.True(button.resim.enabled);
+        Assert.False(button.resume.enabled || button.restart.enabled || button.mainmenu.enabled);
+    }
+
+    [Fact]
+    public void HudKeysHideAndShowItsFifteenItems()
+    {
+        string[] texts = { "Toplam Puan", "timer", "driftpuanı" };
+        string[] pictures = { "pause", "sol", "sag", "ileri", "geri", "elfreni", "drift", "camarabutton", "sureKirmizi", "sureSari", "sureYesil", "sureMavi" };
+        Behaviour[] items = new Behaviour[15];
+        for (int i = 0; i < 3; i++) items[i] = Text(texts[i]);
+        for (int i = 0; i < 12; i++) items[3 + i] = Picture(pictures[i]);
+        Add<UIYokEt>("UIYokEt");
+        Host.Frame();
+        Host.KeyDown("u");
+        Assert.All(items, item => Assert.False(item.enabled));
+        Host.KeyDown("y");
+        Assert.All(items, item => Assert.True(item.enabled));
+    }
+
+    [Fact]
+    public void EffectsFollowTheTime()
+    {
+        ScrollUV scroll = Add<ScrollUV>("water");
+        scroll.gameObject.AddComponent<Renderer>();
+        lensmove lens = Add<lensmove>("lens");
+        Host.Run(2f);
+        Assert.Equal(Time.time * 0.5f, scroll.renderer.material.mainTextureOffset.x);
+        Assert.Equal(Time.time * 0.5f, scroll.renderer.material.mainTextureOffset.y);
+        Assert.InRange(lens.transform.position.x, 9.9f, 10.1f);
+        Assert.Equal(0, lens.transform.position.z);
+    }
+
+    [Fact]
+    public void DebugAidsDrawTypeAndLog()
+    {
+        Add<cerceve>("cerceve");
+        inputOlusturma input = Add<inputOlusturma>("input");
+        Host.Frame();
+        Assert.Contains(GUI.drawn, d => d.Key.Equals(new Rect(100, 100, 100, 90)) && d.Value == "");
+        Assert.Contains(GUI.drawn, d => d.Value == "text");
+
+        Host.ClickAt(50, 10);
+        Host.Type("merhaba");
+        Host.Frame();
+        Assert.Equal("merhaba", input.inputText);
+
+        GameObject gate = Obj("gate");
+        gate.AddComponent<denemefinish>();
+        StringWriter log = new StringWriter();
+        TextWriter console = Console.Out;
+        Console.SetOut(log);
+        try
+        {
+            Host.TriggerEnter(gate, Add<Collider>("box"));
+            Host.TriggerEnter(gate, Add<Collider>("finish"));
+        }
+        finally { Console.SetOut(console); }
+        Assert.Equal("Box went through!" + Environment.NewLine, log.ToString());
+    }
+}
