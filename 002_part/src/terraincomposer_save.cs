@@ -30,10 +30,9 @@ public partial class terraincomposer_save : MonoBehaviour {
                                 // shared by several filters is read from disk only once per run.
                                 if (!this.raw_files[filter1.raw.file_index[raw_file1]].loaded) {
                                     if (!this.raw_files[filter1.raw.file_index[raw_file1]].exists()) {
-                                        // erase_raw_file is passed raw_file1, the position in this
-                                        // filter's file_index list, not the index into raw_files.
-                                        if (this.script_base != null) this.script_base.erase_raw_file(raw_file1);
-                                        this.erase_raw_file(raw_file1);
+                                        // erase_raw_file is passed the file's index into raw_files.
+                                        if (this.script_base != null) this.script_base.erase_raw_file(filter1.raw.file_index[raw_file1]);
+                                        this.erase_raw_file(filter1.raw.file_index[raw_file1]);
                                         // Removing the entry shifts the later ones down by one, so
                                         // raw_file1 is decremented to revisit the same position on
                                         // the next pass.
@@ -70,7 +69,7 @@ public partial class terraincomposer_save : MonoBehaviour {
                                         UnityEngine.Debug.Log(("Prelayer" + prelayer1 + " -> Layer" + layer1 + " -> Filter" + raw_file1 + "\nThe Raw Heightmap file '" + this.raw_files[filter1.raw.file_index[raw_file1]].file + "' has a lower resolution than selected. Please check the File size. It should be X*Y*2 = " + this.raw_files[filter1.raw.file_index[raw_file1]].resolution.x + "*" + this.raw_files[filter1.raw.file_index[raw_file1]].resolution.y + "*2 = " + (this.raw_files[filter1.raw.file_index[raw_file1]].resolution.x*this.raw_files[filter1.raw.file_index[raw_file1]].resolution.y*2) + " Bytes (" + this.raw_files[filter1.raw.file_index[raw_file1]].resolution.x + "*" + this.raw_files[filter1.raw.file_index[raw_file1]].resolution.y + " resolution). But the File size is " + this.raw_files[filter1.raw.file_index[raw_file1]].bytes.Length + " Bytes (" + Mathf.Round(Mathf.Sqrt(this.raw_files[filter1.raw.file_index[raw_file1]].bytes.Length/2)) + "x" + Mathf.Round(Mathf.Sqrt(this.raw_files[filter1.raw.file_index[raw_file1]].bytes.Length/2)) + " resolution)."));
                                         // Unlike the missing-file case, only this object's copy of
                                         // the raw file is erased here; script_base is not told.
-                                        this.erase_raw_file(raw_file1);
+                                        this.erase_raw_file(filter1.raw.file_index[raw_file1]);
                                         filter1.raw.file_index.RemoveAt(raw_file1);
                                         raw_file1--;
                                         if (filter1.raw.file_index.Count == 0) {
@@ -130,8 +129,8 @@ public partial class terraincomposer_save : MonoBehaviour {
                             if (!this.raw_files[subfilter1.raw.file_index[raw_file1]].exists()) {
                                 // Here this.script is used without a null check, whereas the
                                 // filter path checks script_base first.
-                                this.script.erase_raw_file(raw_file1);
-                                this.erase_raw_file(raw_file1);
+                                this.script.erase_raw_file(subfilter1.raw.file_index[raw_file1]);
+                                this.erase_raw_file(subfilter1.raw.file_index[raw_file1]);
                                 subfilter1.raw.file_index.RemoveAt(raw_file1);
                                 // Stepped back because RemoveAt shifted the remaining entries
                                 // down.
@@ -152,7 +151,7 @@ public partial class terraincomposer_save : MonoBehaviour {
                             if (total_size == file_size) this.raw_files[subfilter1.raw.file_index[raw_file1]].loaded = true;
                             else {
                                 UnityEngine.Debug.Log(("Prelayer" + count_prelayer1 + " -> Layer" + count_layer1 + " -> subfilter" + raw_file1 + "\nThe Raw Heightmap file '" + this.raw_files[subfilter1.raw.file_index[raw_file1]].file + "' has a lower resolution than selected. Please check the File size. It should be X*Y*2 = " + this.raw_files[subfilter1.raw.file_index[raw_file1]].resolution.x + "*" + this.raw_files[subfilter1.raw.file_index[raw_file1]].resolution.y + "*2 = " + (this.raw_files[subfilter1.raw.file_index[raw_file1]].resolution.x*this.raw_files[subfilter1.raw.file_index[raw_file1]].resolution.y*2) + " Bytes (" + this.raw_files[subfilter1.raw.file_index[raw_file1]].resolution.x + "*" + this.raw_files[subfilter1.raw.file_index[raw_file1]].resolution.y + " resolution). But the File size is " + this.raw_files[subfilter1.raw.file_index[raw_file1]].bytes.Length + " Bytes (" + Mathf.Round(Mathf.Sqrt(this.raw_files[subfilter1.raw.file_index[raw_file1]].bytes.Length/2)) + "x" + Mathf.Round(Mathf.Sqrt(this.raw_files[subfilter1.raw.file_index[raw_file1]].bytes.Length/2)) + " resolution)."));
-                                this.erase_raw_file(raw_file1);
+                                this.erase_raw_file(subfilter1.raw.file_index[raw_file1]);
                                 subfilter1.raw.file_index.RemoveAt(raw_file1);
                                 raw_file1--;
                                 if (subfilter1.raw.file_index.Count == 0) {
