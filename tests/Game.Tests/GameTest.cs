@@ -40,6 +40,17 @@ public abstract class GameTest
         return c;
     }
 
+    /// <summary>What the action writes to the console (Debug.Log).</summary>
+    protected static string Logged(Action action)
+    {
+        System.IO.StringWriter log = new System.IO.StringWriter();
+        System.IO.TextWriter console = Console.Out;
+        Console.SetOut(log);
+        try { action(); }
+        finally { Console.SetOut(console); }
+        return log.ToString();
+    }
+
     protected static GUIText Text(string name) { return Add<GUIText>(name); }
     protected static GUITexture Picture(string name) { return Add<GUITexture>(name); }
 }

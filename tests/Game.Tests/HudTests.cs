@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -84,15 +83,11 @@ public class HudTests : GameTest
 
         GameObject gate = Obj("gate");
         gate.AddComponent<denemefinish>();
-        StringWriter log = new StringWriter();
-        TextWriter console = Console.Out;
-        Console.SetOut(log);
-        try
+        string log = Logged(() =>
         {
             Host.TriggerEnter(gate, Add<Collider>("box"));
             Host.TriggerEnter(gate, Add<Collider>("finish"));
-        }
-        finally { Console.SetOut(console); }
-        Assert.Equal("Box went through!" + Environment.NewLine, log.ToString());
+        });
+        Assert.Equal("Box went through!" + Environment.NewLine, log);
     }
 }

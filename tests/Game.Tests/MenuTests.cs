@@ -47,10 +47,10 @@ public class MenuTests : GameTest
     [Fact]
     public void MenuButtonsLoadTheirScenes()
     {
-        start startButton = Add<start>("start");
+        Add<start>("start");
         Host.Frame();
         Host.Touch(2);
-        Assert.Null(PendingOrLoaded());
+        Assert.Equal("", Application.loadedLevelName);
         Host.Touch(1);
         Assert.Equal("driftsahne", Application.loadedLevelName);
 
@@ -74,11 +74,6 @@ public class MenuTests : GameTest
         Assert.Equal("cekim", Application.loadedLevelName);
         Host.Click(Add<quit>("quit").gameObject);
         Assert.True(Application.quitRequested);
-    }
-
-    private static string PendingOrLoaded()
-    {
-        return Application.loadedLevelName == "" ? null : Application.loadedLevelName;
     }
 
     [Fact]

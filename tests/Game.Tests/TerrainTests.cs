@@ -39,15 +39,7 @@ public class TerrainTests : GameTest, IDisposable
         return raw;
     }
 
-    private string Load()
-    {
-        StringWriter log = new StringWriter();
-        TextWriter console = Console.Out;
-        Console.SetOut(log);
-        try { tool.load_raw_heightmaps(); }
-        finally { Console.SetOut(console); }
-        return log.ToString();
-    }
+    private string Load() { return Logged(tool.load_raw_heightmaps); }
 
     [Fact]
     public void RightSizedFileIsLoadedAndScaledToTheArea()
