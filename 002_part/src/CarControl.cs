@@ -8,12 +8,11 @@ using UnityEngine;
 public class CarControl : MonoBehaviour {
 	public bool readUserInput = true;
 	public float motorInput;
-	// Speed gained per second at full throttle.
-	public float motorGucu = 10f;
 
 	public virtual void Update () {
 		if(readUserInput)
 			motorInput = Input.GetAxis("Vertical");
-		rigidbody.velocity += transform.forward * (motorInput * motorGucu * Time.deltaTime);
+		// Full throttle gains 10 units of speed per second.
+		rigidbody.velocity += transform.forward * (motorInput * 10f * Time.deltaTime);
 	}
 }

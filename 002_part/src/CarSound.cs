@@ -9,16 +9,15 @@ public class CarSound : MonoBehaviour {
 	public int currentGear;
 	public int geciciPuan;
 	public bool ekstra;
-	// Speed span of one gear, and points per second for each unit of sideways speed.
-	public float vitesAraligi = 10f;
-	public float driftPuani = 10f;
+	// The fraction of a point earned but not yet counted.
 	private float birikenPuan;
 
 	public virtual void Update () {
 		Vector3 hiz = rigidbody.velocity;
-		currentGear = Mathf.Min(5, (int)(hiz.magnitude / vitesAraligi));
+		// One gear for every 10 units of speed; 10 points a second for each unit of sideways speed.
+		currentGear = Mathf.Min(5, (int)(hiz.magnitude / 10f));
 		float kayma = Mathf.Abs(Vector3.Dot(hiz, transform.right));
-		birikenPuan += kayma * driftPuani * (ekstra ? 5 : 1) * Time.deltaTime;
+		birikenPuan += kayma * 10f * (ekstra ? 5 : 1) * Time.deltaTime;
 		int tam = (int)birikenPuan;
 		geciciPuan += tam;
 		birikenPuan -= tam;

@@ -17,6 +17,7 @@ namespace UnityEngine
         }
 
         private static readonly List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
+        private static readonly HashSet<MonoBehaviour> awoken = new HashSet<MonoBehaviour>();
         private static readonly HashSet<MonoBehaviour> started = new HashSet<MonoBehaviour>();
         private static readonly List<Routine> routines = new List<Routine>();
         private static readonly List<Action> events = new List<Action>();
@@ -44,6 +45,7 @@ namespace UnityEngine
         {
             Scene.Objects.Clear();
             behaviours.Clear();
+            awoken.Clear();
             started.Clear();
             routines.Clear();
             events.Clear();
@@ -56,11 +58,15 @@ namespace UnityEngine
         public static void Frame()
         {
             Time.now += Time.deltaTime;
-            List<MonoBehaviour> fresh = behaviours.FindAll(b => !started.Contains(b) && b.gameObject.activeInHierarchy);
-            foreach (MonoBehaviour b in fresh) started.Add(b);
+            List<MonoBehaviour> fresh = behaviours.FindAll(b => !awoken.Contains(b) && b.gameObject.activeInHierarchy);
+            foreach (MonoBehaviour b in fresh) awoken.Add(b);
             foreach (MonoBehaviour b in fresh) Send(b, "Awake");
             foreach (MonoBehaviour b in fresh) Send(b, "Main");
-            foreach (MonoBehaviour b in fresh) if (b.enabled) Send(b, "Start");
+            foreach (MonoBehaviour b in behaviours.FindAll(b => awoken.Contains(b) && !started.Contains(b) && b.enabled && b.gameObject.activeInHierarchy))
+            {
+                started.Add(b);
+                Send(b, "Start");
+            }
 
             foreach (GameObject go in Scene.Objects.ToArray())
                 if (go.rigidbody != null && go.activeInHierarchy) go.transform.position += go.rigidbody.velocity * Time.deltaTime;
