@@ -37,7 +37,6 @@ namespace UnityEngine
             Application.quitRequested = false;
             Time.now = 0;
             Time.timeScale = 1f;
-            Input.held.Clear();
             Input.axes.Clear();
         }
 
@@ -127,8 +126,8 @@ namespace UnityEngine
             if (TouchScreenKeyboard.open != null) TouchScreenKeyboard.open.text = text;
         }
 
-        public static void KeyDown(string key) { Input.held.Add(key); Input.down.Add(key); Frame(); }
-        public static void KeyUp(string key) { Input.held.Remove(key); Input.up.Add(key); Frame(); }
+        public static void KeyDown(string key) { Input.down.Add(key); Frame(); }
+        public static void KeyUp(string key) { Input.up.Add(key); Frame(); }
         public static void Touch(int count) { Input.touchCount = count; Frame(); }
         public static void SetAxis(string axis, float value) { Input.axes[axis] = value; }
 

@@ -12,7 +12,6 @@ namespace UnityEngine
 
     public static class Input
     {
-        internal static readonly HashSet<string> held = new HashSet<string>();
         internal static readonly HashSet<string> down = new HashSet<string>();
         internal static readonly HashSet<string> up = new HashSet<string>();
         internal static readonly Dictionary<string, float> axes = new Dictionary<string, float>();
@@ -29,8 +28,6 @@ namespace UnityEngine
 
         public static bool GetKeyDown(string name) { return down.Contains(name); }
         public static bool GetKeyDown(KeyCode key) { return down.Contains(Name(key)); }
-        public static bool GetKey(string name) { return held.Contains(name); }
-        public static bool GetKey(KeyCode key) { return held.Contains(Name(key)); }
         public static bool GetKeyUp(string name) { return up.Contains(name); }
         public static bool GetKeyUp(KeyCode key) { return up.Contains(Name(key)); }
         public static bool GetMouseButtonDown(int button) { return button == 0 && mouseDown; }

@@ -9,7 +9,6 @@ namespace UnityEngine
 
         public static int GetInt(string key) { int v; return ints.TryGetValue(key, out v) ? v : 0; }
         public static void SetInt(string key, int value) { ints[key] = value; }
-        public static bool HasKey(string key) { return ints.ContainsKey(key); }
         public static void DeleteAll() { ints.Clear(); }
         public static void Save() { }
     }

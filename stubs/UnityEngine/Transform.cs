@@ -26,7 +26,6 @@ namespace UnityEngine
 
         public Vector3 forward { get { return rotation * Vector3.forward; } }
         public Vector3 right { get { return rotation * Vector3.right; } }
-        public Vector3 up { get { return rotation * Vector3.up; } }
         public Vector3 eulerAngles { get { return rotation.eulerAngles; } }
 
         /// <summary>Moves in the object's local space, as Unity's default does.</summary>
