@@ -73,6 +73,18 @@ public class GarageTests : GameTest
     }
 
     [Fact]
+    public void CustomSwatchSavesItsColourForTheCarShown()
+    {
+        Show(4);
+        Host.Click(sol.ozelRenk5.gameObject);
+        Assert.Equal(10, PlayerPrefs.GetInt("secilenRenkSS"));
+        Show(9);
+        Host.Click(sol.ozelRenk1.gameObject);
+        Assert.Equal(6, PlayerPrefs.GetInt("secilenRenkSubaru"));
+        Assert.Equal(0, PlayerPrefs.GetInt("secilenRenkBmw"));
+    }
+
+    [Fact]
     public void StartsOnTheSavedCar()
     {
         Host.Reset("arabasecimison");
