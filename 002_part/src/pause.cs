@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Pause button; clicking hides it and shows the resume, restart and main menu buttons.
+/// Pause button; clicking freezes the game, hides the button and shows the resume, restart and main menu buttons.
 /// </summary>
 [Serializable]
 public class pause : MonoBehaviour
@@ -36,6 +36,7 @@ public class pause : MonoBehaviour
 	public virtual void OnMouseDown()
 	{
 		paused = true;
+		Time.timeScale = 0;
 		resim.enabled = false;
 		resume.enabled = true;
 		restart.enabled = true;

@@ -92,11 +92,10 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>Runs frames until that much game time has passed.</summary>
+        /// <summary>Runs that many seconds of frames, counted by frames, so that it ends in a frozen game too.</summary>
         public static void Run(float seconds)
         {
-            double end = Time.now + seconds;
-            while (Time.now < end - 1e-6) Frame();
+            for (int n = (int)Math.Ceiling(seconds / Time.step - 1e-4); n > 0; n--) Frame();
         }
 
         /// <summary>A click on the object: mouse button 0 is down this frame and OnMouseDown runs on its

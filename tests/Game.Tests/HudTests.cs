@@ -5,40 +5,6 @@ using Xunit;
 public class HudTests : GameTest
 {
     [Fact]
-    public void PauseShowsItsMenuAndMainMenuGoesBack()
-    {
-        pause button = Add<pause>("pause");
-        GUITexture picture = button.gameObject.AddComponent<GUITexture>();
-        button.resume = Picture("resume");
-        button.restart = Picture("restart");
-        button.mainmenu = Picture("mainmenu");
-        button.resim = Picture("resim");
-        mainmenu back = button.mainmenu.gameObject.AddComponent<mainmenu>();
-        back.caarma = button;
-        Host.Frame();
-        Assert.False(button.resume.enabled);
-        Assert.True(button.resim.enabled);
-        Color before = picture.color;
-
-        Host.Hover(button.gameObject);
-        Assert.Equal(Color.green, picture.color);
-        Host.Leave(button.gameObject);
-        Assert.Equal(before, picture.color);
-
-        Host.Click(button.gameObject);
-        Assert.True(button.paused);
-        Assert.False(button.resim.enabled);
-        Assert.True(button.resume.enabled && button.restart.enabled && button.mainmenu.enabled);
-
-        Time.timeScale = 0;
-        Host.Click(back.gameObject);
-        Assert.Equal(1, Time.timeScale);
-        Assert.Equal("arabasecimison", Application.loadedLevelName);
-        Assert.True(button.resim.enabled);
-        Assert.False(button.resume.enabled || button.restart.enabled || button.mainmenu.enabled);
-    }
-
-    [Fact]
     public void HudKeysHideAndShowItsFifteenItems()
     {
         string[] texts = { "Toplam Puan", "timer", "driftpuanı" };

@@ -220,6 +220,47 @@ public class RaceTests : RaceScene
     }
 
     [Fact]
+    public void PauseShowsItsMenuAndMainMenuGoesBack()
+    {
+        pause button = Add<pause>("pause");
+        GUITexture picture = button.gameObject.AddComponent<GUITexture>();
+        button.resume = Picture("resume");
+        button.restart = Picture("restart");
+        button.mainmenu = Picture("mainmenu");
+        button.resim = Picture("resim");
+        mainmenu back = button.mainmenu.gameObject.AddComponent<mainmenu>();
+        back.caarma = button;
+        Host.Frame();
+        Assert.False(button.resume.enabled);
+        Assert.True(button.resim.enabled);
+        Color before = picture.color;
+
+        Host.Hover(button.gameObject);
+        Assert.Equal(Color.green, picture.color);
+        Host.Leave(button.gameObject);
+        Assert.Equal(before, picture.color);
+
+        Host.SetAxis("Vertical", 1);
+        Host.Run(5f);
+        Host.Click(button.gameObject);
+        float clock = zaman.timeLeft;
+        Vector3 at = cars[Chosen].transform.position;
+        Assert.True(clock < 100 && at.z > 0);
+        Host.Run(1f);
+        Assert.Equal(clock, zaman.timeLeft);
+        Assert.Equal(at, cars[Chosen].transform.position);
+        Assert.True(button.paused);
+        Assert.False(button.resim.enabled);
+        Assert.True(button.resume.enabled && button.restart.enabled && button.mainmenu.enabled);
+
+        Host.Click(back.gameObject);
+        Assert.Equal(1, Time.timeScale);
+        Assert.Equal("arabasecimison", Application.loadedLevelName);
+        Assert.True(button.resim.enabled);
+        Assert.False(button.resume.enabled || button.restart.enabled || button.mainmenu.enabled);
+    }
+
+    [Fact]
     public void BrakeLightIsLitWhileSpaceIsHeld()
     {
         frenlambasi fren = Add<frenlambasi>("fren");
