@@ -117,7 +117,7 @@ public class bmwJant1RenkDegisim : MonoBehaviour
         // set is active in the hierarchy".
         bool __active__ = true;
         // Every alternate set is hidden before any lookup. GameObject.Find returns only active
-        // objects, so a set hidden here and still inactive makes the Find calls below return null.
+        // objects, so the chosen car's set is shown again just before its Find calls below.
         rendWheelFR1.SetActive(false);
         rendWheelFL1.SetActive(false);
         rendWheelRR1.SetActive(false);
@@ -175,6 +175,10 @@ public class bmwJant1RenkDegisim : MonoBehaviour
             // Muscle "8", 8 Gtr "9". SS comes before 350Z here, unlike the field order.
             if ((RuntimeServices.EqualityOperator(secilenAraba, 0)) && secilenJantBmw == 1)
             {
+                rendWheelFR1.SetActive(true);
+                rendWheelFL1.SetActive(true);
+                rendWheelRR1.SetActive(true);
+                rendWheelRL1.SetActive(true);
                 this.rendWheelFR = GameObject.Find("wheelCadillacFR");
                 this.rendWheelFL = GameObject.Find("wheelCadillacFL");
                 this.rendWheelRR = GameObject.Find("wheelCadillacRR");
@@ -186,6 +190,10 @@ public class bmwJant1RenkDegisim : MonoBehaviour
             {
                 if ((RuntimeServices.EqualityOperator(secilenAraba, 1)) && secilenJantCadillac == 1)
                 {
+                    rendWheelFR2.SetActive(true);
+                    rendWheelFL2.SetActive(true);
+                    rendWheelRR2.SetActive(true);
+                    rendWheelRL2.SetActive(true);
                     this.rendWheelFR = GameObject.Find("wheelCadillacFR2");
                     this.rendWheelFL = GameObject.Find("wheelCadillacFL2");
                     this.rendWheelRR = GameObject.Find("wheelCadillacRR2");
@@ -196,6 +204,10 @@ public class bmwJant1RenkDegisim : MonoBehaviour
                 {
                     if ((RuntimeServices.EqualityOperator(secilenAraba, 2)) && secilenJantSS == 1)
                     {
+                        rendWheelFR3.SetActive(true);
+                        rendWheelFL3.SetActive(true);
+                        rendWheelRR3.SetActive(true);
+                        rendWheelRL3.SetActive(true);
                         this.rendWheelFR = GameObject.Find("wheelCadillacFR3");
                         this.rendWheelFL = GameObject.Find("wheelCadillacFL3");
                         this.rendWheelRR = GameObject.Find("wheelCadillacRR3");
@@ -206,6 +218,10 @@ public class bmwJant1RenkDegisim : MonoBehaviour
                     {
                         if ((RuntimeServices.EqualityOperator(secilenAraba, 3)) && secilenJant350Z == 1)
                         {
+                            rendWheelFR4.SetActive(true);
+                            rendWheelFL4.SetActive(true);
+                            rendWheelRR4.SetActive(true);
+                            rendWheelRL4.SetActive(true);
                             this.rendWheelFR = GameObject.Find("wheelCadillacFR4");
                             this.rendWheelFL = GameObject.Find("wheelCadillacFL4");
                             this.rendWheelRR = GameObject.Find("wheelCadillacRR4");
@@ -216,6 +232,10 @@ public class bmwJant1RenkDegisim : MonoBehaviour
                         {
                             if ((RuntimeServices.EqualityOperator(secilenAraba, 4)) && secilenJantEvo == 1)
                             {
+                                rendWheelFR5.SetActive(true);
+                                rendWheelFL5.SetActive(true);
+                                rendWheelRR5.SetActive(true);
+                                rendWheelRL5.SetActive(true);
                                 this.rendWheelFR = GameObject.Find("wheelCadillacFR5");
                                 this.rendWheelFL = GameObject.Find("wheelCadillacFL5");
                                 this.rendWheelRR = GameObject.Find("wheelCadillacRR5");
@@ -226,6 +246,10 @@ public class bmwJant1RenkDegisim : MonoBehaviour
                             {
                                 if ((RuntimeServices.EqualityOperator(secilenAraba, 5)) && secilenJantMercedes == 1)
                                 {
+                                    rendWheelFR6.SetActive(true);
+                                    rendWheelFL6.SetActive(true);
+                                    rendWheelRR6.SetActive(true);
+                                    rendWheelRL6.SetActive(true);
                                     this.rendWheelFR = GameObject.Find("wheelCadillacFR6");
                                     this.rendWheelFL = GameObject.Find("wheelCadillacFL6");
                                     this.rendWheelRR = GameObject.Find("wheelCadillacRR6");
@@ -236,6 +260,10 @@ public class bmwJant1RenkDegisim : MonoBehaviour
                                 {
                                     if ((RuntimeServices.EqualityOperator(secilenAraba, 6)) && secilenJantCharger == 1)
                                     {
+                                        rendWheelFR7.SetActive(true);
+                                        rendWheelFL7.SetActive(true);
+                                        rendWheelRR7.SetActive(true);
+                                        rendWheelRL7.SetActive(true);
                                         this.rendWheelFR = GameObject.Find("wheelCadillacFR7");
                                         this.rendWheelFL = GameObject.Find("wheelCadillacFL7");
                                         this.rendWheelRR = GameObject.Find("wheelCadillacRR7");
@@ -246,6 +274,10 @@ public class bmwJant1RenkDegisim : MonoBehaviour
                                     {
                                         if ((RuntimeServices.EqualityOperator(secilenAraba, 7)) && secilenJantMuscle == 1)
                                         {
+                                            rendWheelFR8.SetActive(true);
+                                            rendWheelFL8.SetActive(true);
+                                            rendWheelRR8.SetActive(true);
+                                            rendWheelRL8.SetActive(true);
                                             this.rendWheelFR = GameObject.Find("wheelCadillacFR8");
                                             this.rendWheelFL = GameObject.Find("wheelCadillacFL8");
                                             this.rendWheelRR = GameObject.Find("wheelCadillacRR8");
@@ -256,6 +288,10 @@ public class bmwJant1RenkDegisim : MonoBehaviour
                                         {
                                             if ((RuntimeServices.EqualityOperator(secilenAraba, 8)) && secilenJantGtr == 1)
                                             {
+                                                rendWheelFR9.SetActive(true);
+                                                rendWheelFL9.SetActive(true);
+                                                rendWheelRR9.SetActive(true);
+                                                rendWheelRL9.SetActive(true);
                                                 this.rendWheelFR = GameObject.Find("wheelCadillacFR9");
                                                 this.rendWheelFL = GameObject.Find("wheelCadillacFL9");
                                                 this.rendWheelRR = GameObject.Find("wheelCadillacRR9");
