@@ -252,6 +252,10 @@ public class bmwJant2RenkDegisim : MonoBehaviour
             {
                 // GameObject.Find returns only active objects, and returns null if no match is
                 // found. A null here makes the .active read below throw.
+                rendWheelFR1.active = true;
+                rendWheelFL1.active = true;
+                rendWheelRR1.active = true;
+                rendWheelRL1.active = true;
                 rendWheelFR = GameObject.Find("wheelSsFR");
                 rendWheelFL = GameObject.Find("wheelSsFL");
                 rendWheelRR = GameObject.Find("wheelSsRR");
@@ -263,6 +267,10 @@ public class bmwJant2RenkDegisim : MonoBehaviour
             {
                 if (RuntimeServices.EqualityOperator(secilenAraba, 1) && secilenJantCadillac == 2)
                 {
+                    rendWheelFR2.active = true;
+                    rendWheelFL2.active = true;
+                    rendWheelRR2.active = true;
+                    rendWheelRL2.active = true;
                     rendWheelFR = GameObject.Find("wheelSsFR2");
                     rendWheelFL = GameObject.Find("wheelSsFL2");
                     rendWheelRR = GameObject.Find("wheelSsRR2");
@@ -273,6 +281,10 @@ public class bmwJant2RenkDegisim : MonoBehaviour
                 {
                     if (RuntimeServices.EqualityOperator(secilenAraba, 2) && secilenJantSS == 2)
                     {
+                        rendWheelFR3.active = true;
+                        rendWheelFL3.active = true;
+                        rendWheelRR3.active = true;
+                        rendWheelRL3.active = true;
                         rendWheelFR = GameObject.Find("wheelSsFR3");
                         rendWheelFL = GameObject.Find("wheelSsFL3");
                         rendWheelRR = GameObject.Find("wheelSsRR3");
@@ -283,6 +295,10 @@ public class bmwJant2RenkDegisim : MonoBehaviour
                     {
                         if (RuntimeServices.EqualityOperator(secilenAraba, 3) && secilenJant350Z == 2)
                         {
+                            rendWheelFR4.active = true;
+                            rendWheelFL4.active = true;
+                            rendWheelRR4.active = true;
+                            rendWheelRL4.active = true;
                             rendWheelFR = GameObject.Find("wheelSsFR4");
                             rendWheelFL = GameObject.Find("wheelSsFL4");
                             rendWheelRR = GameObject.Find("wheelSsRR4");
@@ -293,6 +309,10 @@ public class bmwJant2RenkDegisim : MonoBehaviour
                         {
                             if (RuntimeServices.EqualityOperator(secilenAraba, 4) && secilenJantEvo == 2)
                             {
+                                rendWheelFR5.active = true;
+                                rendWheelFL5.active = true;
+                                rendWheelRR5.active = true;
+                                rendWheelRL5.active = true;
                                 rendWheelFR = GameObject.Find("wheelSsFR5");
                                 rendWheelFL = GameObject.Find("wheelSsFL5");
                                 rendWheelRR = GameObject.Find("wheelSsRR5");
@@ -303,6 +323,10 @@ public class bmwJant2RenkDegisim : MonoBehaviour
                             {
                                 if (RuntimeServices.EqualityOperator(secilenAraba, 5) && secilenJantMercedes == 2)
                                 {
+                                    rendWheelFR6.active = true;
+                                    rendWheelFL6.active = true;
+                                    rendWheelRR6.active = true;
+                                    rendWheelRL6.active = true;
                                     rendWheelFR = GameObject.Find("wheelSsFR6");
                                     rendWheelFL = GameObject.Find("wheelSsFL6");
                                     rendWheelRR = GameObject.Find("wheelSsRR6");
@@ -313,6 +337,10 @@ public class bmwJant2RenkDegisim : MonoBehaviour
                                 {
                                     if (RuntimeServices.EqualityOperator(secilenAraba, 6) && secilenJantCharger == 2)
                                     {
+                                        rendWheelFR7.active = true;
+                                        rendWheelFL7.active = true;
+                                        rendWheelRR7.active = true;
+                                        rendWheelRL7.active = true;
                                         rendWheelFR = GameObject.Find("wheelSsFR7");
                                         rendWheelFL = GameObject.Find("wheelSsFL7");
                                         rendWheelRR = GameObject.Find("wheelSsRR7");
@@ -323,6 +351,10 @@ public class bmwJant2RenkDegisim : MonoBehaviour
                                     {
                                         if (RuntimeServices.EqualityOperator(secilenAraba, 7) && secilenJantMuscle == 2)
                                         {
+                                            rendWheelFR8.active = true;
+                                            rendWheelFL8.active = true;
+                                            rendWheelRR8.active = true;
+                                            rendWheelRL8.active = true;
                                             rendWheelFR = GameObject.Find("wheelSsFR8");
                                             rendWheelFL = GameObject.Find("wheelSsFL8");
                                             rendWheelRR = GameObject.Find("wheelSsRR8");
@@ -333,6 +365,10 @@ public class bmwJant2RenkDegisim : MonoBehaviour
                                         {
                                             if (RuntimeServices.EqualityOperator(secilenAraba, 8) && secilenJantGtr == 2)
                                             {
+                                                rendWheelFR9.active = true;
+                                                rendWheelFL9.active = true;
+                                                rendWheelRR9.active = true;
+                                                rendWheelRL9.active = true;
                                                 rendWheelFR = GameObject.Find("wheelSsFR9");
                                                 rendWheelFL = GameObject.Find("wheelSsFL9");
                                                 rendWheelRR = GameObject.Find("wheelSsRR9");
