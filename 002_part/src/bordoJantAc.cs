@@ -28,11 +28,15 @@ public class bordoJantAc : UnityEngine.MonoBehaviour {
 	}
 
     /// <summary>
-    /// Clicking again after buying charges another 5000, since the saved unlock flag is not checked
+    /// Clicking again after buying charges nothing, since the saved unlock flag is checked first
     /// here.
     /// </summary>
     public virtual void OnMouseDown()
     {
+	    if (PlayerPrefs.GetInt("bordoJantKilit") == 1)
+	    {
+		    return;
+	    }
 	    para = PlayerPrefs.GetInt("toplampuan");
 	    // The price is exactly 5000; with 5000 points the purchase goes through and leaves 0.
 	    if(para >= 5000)
