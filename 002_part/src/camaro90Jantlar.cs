@@ -47,6 +47,8 @@ public class camaro90Jantlar : MonoBehaviour
 		renkliJantlarFR = new GameObject[9];
 		renkliJantlarRL = new GameObject[9];
 		renkliJantlarRR = new GameObject[9];
+		
+		jantRenkleri = new int[9];
 	}
 	
 	public virtual void  Awake()
