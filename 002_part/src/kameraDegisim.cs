@@ -37,14 +37,13 @@ public class kameraDegisim : MonoBehaviour
         else if (sayac == 1)
         {
             sayac++;
-            // Writes a raw quaternion component, not an angle in degrees, so the rotation is not a
-            // true 90-degree turn.
-            float a = transform.rotation.y + 90;
-            Quaternion b = kameralar[araba].transform.rotation;
+            // Sets the camera's yaw, in degrees, to this object's yaw plus 90.
+            float a = transform.eulerAngles.y + 90;
+            Vector3 b = kameralar[araba].transform.eulerAngles;
             float g;
             b.y = g = a;
-            Quaternion n;
-            kameralar[araba].transform.rotation = n = b;
+            Vector3 n;
+            kameralar[araba].transform.eulerAngles = n = b;
         }
         else if (sayac == 2)
         {

@@ -26,7 +26,11 @@ namespace UnityEngine
 
         public Vector3 forward { get { return rotation * Vector3.forward; } }
         public Vector3 right { get { return rotation * Vector3.right; } }
-        public Vector3 eulerAngles { get { return rotation.eulerAngles; } }
+        public Vector3 eulerAngles
+        {
+            get { return rotation.eulerAngles; }
+            set { rotation = Quaternion.Euler(value); }
+        }
 
         /// <summary>Moves in the object's local space, as Unity's default does.</summary>
         public void Translate(Vector3 translation) { position += rotation * translation; }
