@@ -111,6 +111,7 @@ public class muscleJantlar : MonoBehaviour {
 		// Index 0 to 8; any other value hides every rim because no iteration matches it.
 		jant = (int)PlayerPrefs.GetInt("secilenJantMuscle");
 		// A colour of 0 means the plain metal rim; any other value selects the coloured variant.
+		Main();
 		jantRenkleri[(0)] = (int)PlayerPrefs.GetInt("muscleJant0Renk");
 		jantRenkleri[(1)] = (int)PlayerPrefs.GetInt("muscleJant1Renk");
 		jantRenkleri[(2)] = (int)PlayerPrefs.GetInt("muscleJant2Renk");
