@@ -31,12 +31,17 @@ public class spoilerHAc : MonoBehaviour
 	{
 		para = PlayerPrefs.GetInt("toplampuan");
 
+		if (PlayerPrefs.GetInt("spoilerHKilit") == 1)
+		{
+			return;
+		}
+
 		// The boundary is inclusive. For example, 12500 becomes 2500.
 		if (para >= 10000)
 		{
 			unlocked.active = true;
 			kilit.active = false;
-			// A repeat click charges again, because the flag is not checked first.
+			// A repeat click is not charged, because the flag is checked first.
 			PlayerPrefs.SetInt("spoilerHKilit",1);
 			para -= 10000;
 			PlayerPrefs.SetInt("toplampuan",para);
