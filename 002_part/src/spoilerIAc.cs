@@ -26,6 +26,11 @@ public class spoilerIAc : MonoBehaviour
 		
 	void OnMouseDown()
 	{
+		if (PlayerPrefs.GetInt("spoilerIKilit") == 1)
+		{
+			return;
+		}
+
 		para = PlayerPrefs.GetInt("toplampuan");
 
 		// A balance of exactly 7500 is accepted. For example, 9000 leaves 1500.
@@ -33,7 +38,7 @@ public class spoilerIAc : MonoBehaviour
 		{
 			unlocked.active = true;
 			kilit.active = false;
-			// There is no already-unlocked check, so each click with enough points deducts 7500.
+			// An already unlocked item returns early above, so 7500 is deducted only once.
 			PlayerPrefs.SetInt("spoilerIKilit",1);
 			para -= 7500;
 			PlayerPrefs.SetInt("toplampuan",para);
