@@ -34,6 +34,9 @@ public class ssJantAc : MonoBehaviour
 
 	void OnMouseDown()
 	{
+		if (PlayerPrefs.GetInt("ssJantKilit") == 1)
+			return;
+
 		para = PlayerPrefs.GetInt("toplampuan");
 
 		// The check is inclusive. For example, 4500 leaves 1500.
@@ -42,7 +45,7 @@ public class ssJantAc : MonoBehaviour
 			unlocked.active = true;
 			kilit.active = false;
 			fiyat.active = false;
-			// A repeat click deducts 3000 again, because the flag is not checked first.
+			// The flag is checked first, so a repeat click deducts nothing.
 			PlayerPrefs.SetInt("ssJantKilit",1);
 			para -= 3000;
 			PlayerPrefs.SetInt("toplampuan",para);
