@@ -165,6 +165,10 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 				// Each car index maps to one named wheel set. Index 0 uses names with no suffix,
 				// and indices 1 to 8 use suffixes 2 to 9. For example, car index 4 uses
 				// "wheel350zFR5".
+				rendWheelFR1.active = true;
+				rendWheelFL1.active = true;
+				rendWheelRR1.active = true;
+				rendWheelRL1.active = true;
 				rendWheelFR = GameObject.Find("wheel350zFR");
 				rendWheelFL = GameObject.Find("wheel350zFL");
 				rendWheelRR = GameObject.Find("wheel350zRR");
@@ -176,6 +180,10 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 
 			else if(object.Equals(secilenAraba, 1) && secilenJantCadillac == 3)
 			{
+				rendWheelFR2.active = true;
+				rendWheelFL2.active = true;
+				rendWheelRR2.active = true;
+				rendWheelRL2.active = true;
 				rendWheelFR = GameObject.Find("wheel350zFR2");
 				rendWheelFL = GameObject.Find("wheel350zFL2");
 				rendWheelRR = GameObject.Find("wheel350zRR2");
@@ -184,6 +192,10 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 			} 
 			else if(object.Equals(secilenAraba, 2) && secilenJantSS == 3)
 			{
+				rendWheelFR3.active = true;
+				rendWheelFL3.active = true;
+				rendWheelRR3.active = true;
+				rendWheelRL3.active = true;
 				rendWheelFR = GameObject.Find("wheel350zFR3");
 				rendWheelFL = GameObject.Find("wheel350zFL3");
 				rendWheelRR = GameObject.Find("wheel350zRR3");
@@ -192,6 +204,10 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 			}
 			else if(object.Equals(secilenAraba, 3) && secilenJant350Z == 3)
 			{
+				rendWheelFR4.active = true;
+				rendWheelFL4.active = true;
+				rendWheelRR4.active = true;
+				rendWheelRL4.active = true;
 				rendWheelFR = GameObject.Find("wheel350zFR4");
 				rendWheelFL = GameObject.Find("wheel350zFL4");
 				rendWheelRR = GameObject.Find("wheel350zRR4");
@@ -200,6 +216,10 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 			}
 			else if(object.Equals(secilenAraba, 4) && secilenJantEvo == 3)
 			{
+				rendWheelFR5.active = true;
+				rendWheelFL5.active = true;
+				rendWheelRR5.active = true;
+				rendWheelRL5.active = true;
 				rendWheelFR = GameObject.Find("wheel350zFR5");
 				rendWheelFL = GameObject.Find("wheel350zFL5");
 				rendWheelRR = GameObject.Find("wheel350zRR5");
@@ -208,6 +228,10 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 			} 
 			else if(object.Equals(secilenAraba, 5) && secilenJantMercedes == 3)
 			{
+				rendWheelFR6.active = true;
+				rendWheelFL6.active = true;
+				rendWheelRR6.active = true;
+				rendWheelRL6.active = true;
 				rendWheelFR = GameObject.Find("wheel350zFR6");
 				rendWheelFL = GameObject.Find("wheel350zFL6");
 				rendWheelRR = GameObject.Find("wheel350zRR6");
@@ -217,6 +241,10 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 			} 
 			else if(object.Equals(secilenAraba, 6) && secilenJantCharger == 3)
 			{
+				rendWheelFR7.active = true;
+				rendWheelFL7.active = true;
+				rendWheelRR7.active = true;
+				rendWheelRL7.active = true;
 				rendWheelFR = GameObject.Find("wheel350zFR7");
 				rendWheelFL = GameObject.Find("wheel350zFL7");
 				rendWheelRR = GameObject.Find("wheel350zRR7");
@@ -225,6 +253,10 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 			} 
 			else if(object.Equals(secilenAraba, 7) && secilenJantMuscle == 3)
 			{
+				rendWheelFR8.active = true;
+				rendWheelFL8.active = true;
+				rendWheelRR8.active = true;
+				rendWheelRL8.active = true;
 				rendWheelFR = GameObject.Find("wheel350zFR8");
 				rendWheelFL = GameObject.Find("wheel350zFL8");
 				rendWheelRR = GameObject.Find("wheel350zRR8");
@@ -233,6 +265,10 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 			} 
 			else if(object.Equals(secilenAraba, 8) && secilenJantGtr == 3)
 			{
+				rendWheelFR9.active = true;
+				rendWheelFL9.active = true;
+				rendWheelRR9.active = true;
+				rendWheelRL9.active = true;
 				rendWheelFR = GameObject.Find("wheel350zFR9");
 				rendWheelFL = GameObject.Find("wheel350zFL9");
 				rendWheelRR = GameObject.Find("wheel350zRR9");

@@ -191,6 +191,10 @@ public class bmwJant4RenkDegisim : MonoBehaviour
             {
                 // GameObject.Find returns only active objects and gives null when the name is
                 // missing. A null here throws at the .active check further down.
+                rendWheelFR1.active = true;
+                rendWheelFL1.active = true;
+                rendWheelRR1.active = true;
+                rendWheelRL1.active = true;
                 rendWheelFR = GameObject.Find("wheelEvoFR");
                 rendWheelFL = GameObject.Find("wheelEvoFL");
                 rendWheelRR = GameObject.Find("wheelEvoRR");
@@ -200,6 +204,10 @@ public class bmwJant4RenkDegisim : MonoBehaviour
             }
             else if(object.Equals(secilenAraba, 1) && secilenJantCadillac == 4)
             {
+                rendWheelFR2.active = true;
+                rendWheelFL2.active = true;
+                rendWheelRR2.active = true;
+                rendWheelRL2.active = true;
                 rendWheelFR = GameObject.Find("wheelEvoFR2");
                 rendWheelFL = GameObject.Find("wheelEvoFL2");
                 rendWheelRR = GameObject.Find("wheelEvoRR2");
@@ -208,6 +216,10 @@ public class bmwJant4RenkDegisim : MonoBehaviour
             }
             else if(object.Equals(secilenAraba, 2) && secilenJantSS == 4)
             {
+                rendWheelFR3.active = true;
+                rendWheelFL3.active = true;
+                rendWheelRR3.active = true;
+                rendWheelRL3.active = true;
                 rendWheelFR = GameObject.Find("wheelEvoFR3");
                 rendWheelFL = GameObject.Find("wheelEvoFL3");
                 rendWheelRR = GameObject.Find("wheelEvoRR3");
@@ -216,6 +228,10 @@ public class bmwJant4RenkDegisim : MonoBehaviour
             }
             else if(object.Equals(secilenAraba, 3) && secilenJant350Z == 4)
             {
+                rendWheelFR4.active = true;
+                rendWheelFL4.active = true;
+                rendWheelRR4.active = true;
+                rendWheelRL4.active = true;
                 rendWheelFR = GameObject.Find("wheelEvoFR4");
                 rendWheelFL = GameObject.Find("wheelEvoFL4");
                 rendWheelRR = GameObject.Find("wheelEvoRR4");
@@ -224,6 +240,10 @@ public class bmwJant4RenkDegisim : MonoBehaviour
             }
             else if(object.Equals(secilenAraba, 4) && secilenJantEvo == 4)
             {
+                rendWheelFR5.active = true;
+                rendWheelFL5.active = true;
+                rendWheelRR5.active = true;
+                rendWheelRL5.active = true;
                 rendWheelFR = GameObject.Find("wheelEvoFR5");
                 rendWheelFL = GameObject.Find("wheelEvoFL5");
                 rendWheelRR = GameObject.Find("wheelEvoRR5");
@@ -232,6 +252,10 @@ public class bmwJant4RenkDegisim : MonoBehaviour
             }
             else if(object.Equals(secilenAraba, 5) && secilenJantMercedes == 4)
             {
+                rendWheelFR6.active = true;
+                rendWheelFL6.active = true;
+                rendWheelRR6.active = true;
+                rendWheelRL6.active = true;
                 rendWheelFR = GameObject.Find("wheelEvoFR6");
                 rendWheelFL = GameObject.Find("wheelEvoFL6");
                 rendWheelRR = GameObject.Find("wheelEvoRR6");
@@ -240,6 +264,10 @@ public class bmwJant4RenkDegisim : MonoBehaviour
             }
             else if(object.Equals(secilenAraba, 6) && secilenJantCharger == 4)
             {
+                rendWheelFR7.active = true;
+                rendWheelFL7.active = true;
+                rendWheelRR7.active = true;
+                rendWheelRL7.active = true;
                 rendWheelFR = GameObject.Find("wheelEvoFR7");
                 rendWheelFL = GameObject.Find("wheelEvoFL7");
                 rendWheelRR = GameObject.Find("wheelEvoRR7");
@@ -248,6 +276,10 @@ public class bmwJant4RenkDegisim : MonoBehaviour
             }
             else if(object.Equals(secilenAraba, 7) && secilenJantMuscle == 4)
             {
+                rendWheelFR8.active = true;
+                rendWheelFL8.active = true;
+                rendWheelRR8.active = true;
+                rendWheelRL8.active = true;
                 rendWheelFR = GameObject.Find("wheelEvoFR8");
                 rendWheelFL = GameObject.Find("wheelEvoFL8");
                 rendWheelRR = GameObject.Find("wheelEvoRR8");
@@ -256,6 +288,10 @@ public class bmwJant4RenkDegisim : MonoBehaviour
             }
             else if(object.Equals(secilenAraba, 8) && secilenJantGtr == 4)
             {
+                rendWheelFR9.active = true;
+                rendWheelFL9.active = true;
+                rendWheelRR9.active = true;
+                rendWheelRL9.active = true;
                 rendWheelFR = GameObject.Find("wheelEvoFR9");
                 rendWheelFL = GameObject.Find("wheelEvoFL9");
                 rendWheelRR = GameObject.Find("wheelEvoRR9");

@@ -249,11 +249,15 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 			secilenJantGtr = PlayerPrefs.GetInt("secilenJantGtr");
 			// A branch matches only when the car index and that car's rim value of 5 agree. For
 			// example, car 3 with secilenJant350Z == 5 looks up "wheelMersoFR4" and the other
-			// three wheels with suffix 4. GameObject.Find returns only active objects. If a wheel
-			// was just hidden above, or was never active, the field becomes null and the renderer
-			// access below throws.
+			// three wheels with suffix 4. GameObject.Find returns only active objects, so the set
+			// hidden above is shown again first. A wheel missing from the scene leaves the field
+			// null and the renderer access below throws.
 			if (RuntimeServices.EqualityOperator(secilenAraba, 0) && secilenJantBmw == 5)
 			{
+				rendWheelFR1.active = true;
+				rendWheelFL1.active = true;
+				rendWheelRR1.active = true;
+				rendWheelRL1.active = true;
 				rendWheelFR = GameObject.Find("wheelMersoFR");
 				rendWheelFL = GameObject.Find("wheelMersoFL");
 				rendWheelRR = GameObject.Find("wheelMersoRR");
@@ -267,6 +271,10 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 				// Car 1 uses the wheel objects with suffix 2.
 				if (RuntimeServices.EqualityOperator(secilenAraba, 1) && secilenJantCadillac == 5)
 				{
+					rendWheelFR2.active = true;
+					rendWheelFL2.active = true;
+					rendWheelRR2.active = true;
+					rendWheelRL2.active = true;
 					rendWheelFR = GameObject.Find("wheelMersoFR2");
 					rendWheelFL = GameObject.Find("wheelMersoFL2");
 					rendWheelRR = GameObject.Find("wheelMersoRR2");
@@ -278,6 +286,10 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 					// Car 2 is paired with the SS rim choice and uses suffix 3.
 					if (RuntimeServices.EqualityOperator(secilenAraba, 2) && secilenJantSS == 5)
 					{
+						rendWheelFR3.active = true;
+						rendWheelFL3.active = true;
+						rendWheelRR3.active = true;
+						rendWheelRL3.active = true;
 						rendWheelFR = GameObject.Find("wheelMersoFR3");
 						rendWheelFL = GameObject.Find("wheelMersoFL3");
 						rendWheelRR = GameObject.Find("wheelMersoRR3");
@@ -289,6 +301,10 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 						// Car 3 is paired with the 350Z rim choice and uses suffix 4.
 						if (RuntimeServices.EqualityOperator(secilenAraba, 3) && secilenJant350Z == 5)
 						{
+							rendWheelFR4.active = true;
+							rendWheelFL4.active = true;
+							rendWheelRR4.active = true;
+							rendWheelRL4.active = true;
 							rendWheelFR = GameObject.Find("wheelMersoFR4");
 							rendWheelFL = GameObject.Find("wheelMersoFL4");
 							rendWheelRR = GameObject.Find("wheelMersoRR4");
@@ -300,6 +316,10 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 							// Car 4 is paired with the Evo rim choice and uses suffix 5.
 							if (RuntimeServices.EqualityOperator(secilenAraba, 4) && secilenJantEvo == 5)
 							{
+								rendWheelFR5.active = true;
+								rendWheelFL5.active = true;
+								rendWheelRR5.active = true;
+								rendWheelRL5.active = true;
 								rendWheelFR = GameObject.Find("wheelMersoFR5");
 								rendWheelFL = GameObject.Find("wheelMersoFL5");
 								rendWheelRR = GameObject.Find("wheelMersoRR5");
@@ -311,6 +331,10 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 								// Car 5 is paired with the Mercedes rim choice and uses suffix 6.
 								if (RuntimeServices.EqualityOperator(secilenAraba, 5) && secilenJantMercedes == 5)
 								{
+									rendWheelFR6.active = true;
+									rendWheelFL6.active = true;
+									rendWheelRR6.active = true;
+									rendWheelRL6.active = true;
 									rendWheelFR = GameObject.Find("wheelMersoFR6");
 									rendWheelFL = GameObject.Find("wheelMersoFL6");
 									rendWheelRR = GameObject.Find("wheelMersoRR6");
@@ -323,6 +347,10 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 									// 7.
 									if (RuntimeServices.EqualityOperator(secilenAraba, 6) && secilenJantCharger == 5)
 									{
+										rendWheelFR7.active = true;
+										rendWheelFL7.active = true;
+										rendWheelRR7.active = true;
+										rendWheelRL7.active = true;
 										rendWheelFR = GameObject.Find("wheelMersoFR7");
 										rendWheelFL = GameObject.Find("wheelMersoFL7");
 										rendWheelRR = GameObject.Find("wheelMersoRR7");
@@ -335,6 +363,10 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 										// suffix 8.
 										if (RuntimeServices.EqualityOperator(secilenAraba, 7) && secilenJantMuscle == 5)
 										{
+											rendWheelFR8.active = true;
+											rendWheelFL8.active = true;
+											rendWheelRR8.active = true;
+											rendWheelRL8.active = true;
 											rendWheelFR = GameObject.Find("wheelMersoFR8");
 											rendWheelFL = GameObject.Find("wheelMersoFL8");
 											rendWheelRR = GameObject.Find("wheelMersoRR8");
@@ -347,6 +379,10 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 											// suffix 9.
 											if (RuntimeServices.EqualityOperator(secilenAraba, 8) && secilenJantGtr == 5)
 											{
+												rendWheelFR9.active = true;
+												rendWheelFL9.active = true;
+												rendWheelRR9.active = true;
+												rendWheelRL9.active = true;
 												rendWheelFR = GameObject.Find("wheelMersoFR9");
 												rendWheelFL = GameObject.Find("wheelMersoFL9");
 												rendWheelRR = GameObject.Find("wheelMersoRR9");

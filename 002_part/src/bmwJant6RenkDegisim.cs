@@ -150,6 +150,10 @@ public class bmwJant6RenkDegisim: MonoBehaviour
 			// matches only because PlayerPrefs.GetInt returns an int. If another numeric type is
 			// stored here, none of these branches will match.
 			if (object.Equals(secilenAraba, 0) && secilenJantBmw==6) {
+				rendWheelFR1.active = true;
+				rendWheelFL1.active = true;
+				rendWheelRR1.active = true;
+				rendWheelRL1.active = true;
 				rendWheelFR = GameObject.Find("wheelDodgeFR"); 
 				rendWheelFL = GameObject.Find("wheelDodgeFL"); 
 				rendWheelRR = GameObject.Find("wheelDodgeRR");
@@ -159,6 +163,10 @@ public class bmwJant6RenkDegisim: MonoBehaviour
 				jantRenk=PlayerPrefs.GetInt("bmwJant6Renk");
 			}
 			else  if (object.Equals(secilenAraba, 1) && secilenJantCadillac==6) {
+				rendWheelFR2.active = true;
+				rendWheelFL2.active = true;
+				rendWheelRR2.active = true;
+				rendWheelRL2.active = true;
 				rendWheelFR = GameObject.Find("wheelDodgeFR2"); 
 				rendWheelFL = GameObject.Find("wheelDodgeFL2"); 
 				rendWheelRR = GameObject.Find("wheelDodgeRR2");
@@ -166,6 +174,10 @@ public class bmwJant6RenkDegisim: MonoBehaviour
 				jantRenk=PlayerPrefs.GetInt("cadillacJant6Renk");
 			}
 			else  if (object.Equals(secilenAraba, 2) && secilenJantSS==6) {
+				rendWheelFR3.active = true;
+				rendWheelFL3.active = true;
+				rendWheelRR3.active = true;
+				rendWheelRL3.active = true;
 				rendWheelFR = GameObject.Find("wheelDodgeFR3"); 
 				rendWheelFL = GameObject.Find("wheelDodgeFL3"); 
 				rendWheelRR = GameObject.Find("wheelDodgeRR3");
@@ -173,6 +185,10 @@ public class bmwJant6RenkDegisim: MonoBehaviour
 				jantRenk=PlayerPrefs.GetInt("ssJant6Renk");
 			}
 			else  if (object.Equals(secilenAraba, 3) && secilenJant350Z==6) {
+				rendWheelFR4.active = true;
+				rendWheelFL4.active = true;
+				rendWheelRR4.active = true;
+				rendWheelRL4.active = true;
 				rendWheelFR = GameObject.Find("wheelDodgeFR4"); 
 				rendWheelFL = GameObject.Find("wheelDodgeFL4"); 
 				rendWheelRR = GameObject.Find("wheelDodgeRR4");
@@ -180,6 +196,10 @@ public class bmwJant6RenkDegisim: MonoBehaviour
 				jantRenk=PlayerPrefs.GetInt("z350Jant6Renk");
 			}
 			else if (object.Equals(secilenAraba, 4) && secilenJantEvo == 6) {
+				rendWheelFR5.active = true;
+				rendWheelFL5.active = true;
+				rendWheelRR5.active = true;
+				rendWheelRL5.active = true;
 				rendWheelFR = GameObject.Find("wheelDodgeFR5"); 
 				rendWheelFL = GameObject.Find("wheelDodgeFL5"); 
 				rendWheelRR = GameObject.Find("wheelDodgeRR5");
@@ -187,6 +207,10 @@ public class bmwJant6RenkDegisim: MonoBehaviour
 				jantRenk=PlayerPrefs.GetInt("evoJant6Renk");
 			}
 			else if (object.Equals(secilenAraba, 5) && secilenJantMercedes == 6) {
+				rendWheelFR6.active = true;
+				rendWheelFL6.active = true;
+				rendWheelRR6.active = true;
+				rendWheelRL6.active = true;
 				rendWheelFR = GameObject.Find("wheelDodgeFR6"); 
 				rendWheelFL = GameObject.Find("wheelDodgeFL6"); 
 				rendWheelRR = GameObject.Find("wheelDodgeRR6");
@@ -194,6 +218,10 @@ public class bmwJant6RenkDegisim: MonoBehaviour
 				jantRenk=PlayerPrefs.GetInt("mercedesJant6Renk");
 			}
 			else if (object.Equals(secilenAraba, 6) && secilenJantCharger == 6) {
+				rendWheelFR7.active = true;
+				rendWheelFL7.active = true;
+				rendWheelRR7.active = true;
+				rendWheelRL7.active = true;
 				rendWheelFR = GameObject.Find("wheelDodgeFR7"); 
 				rendWheelFL = GameObject.Find("wheelDodgeFL7");
 				rendWheelRR = GameObject.Find("wheelDodgeRR7");
@@ -201,6 +229,10 @@ public class bmwJant6RenkDegisim: MonoBehaviour
 				jantRenk=PlayerPrefs.GetInt("chargerJant6Renk");
 			}
 			else if (object.Equals(secilenAraba, 7) && secilenJantMuscle == 6) {
+				rendWheelFR8.active = true;
+				rendWheelFL8.active = true;
+				rendWheelRR8.active = true;
+				rendWheelRL8.active = true;
 				rendWheelFR = GameObject.Find("wheelDodgeFR8"); 
 				rendWheelFL = GameObject.Find("wheelDodgeFL8");
 				rendWheelRR = GameObject.Find("wheelDodgeRR8");
@@ -208,6 +240,10 @@ public class bmwJant6RenkDegisim: MonoBehaviour
 				jantRenk=PlayerPrefs.GetInt("muscleJant6Renk");
 			}
 			else if (object.Equals(secilenAraba, 8) && secilenJantGtr == 6) {
+				rendWheelFR9.active = true;
+				rendWheelFL9.active = true;
+				rendWheelRR9.active = true;
+				rendWheelRL9.active = true;
 				rendWheelFR = GameObject.Find("wheelDodgeFR9"); 
 				rendWheelFL = GameObject.Find("wheelDodgeFL9");
 				rendWheelRR = GameObject.Find("wheelDodgeRR9");

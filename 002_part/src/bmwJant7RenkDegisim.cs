@@ -201,8 +201,12 @@ public GameObject rendWheelFR9;
   // handles.
   if(Equals(secilenAraba, 0) && secilenJantBmw == 7){
 				
-	// GameObject.Find matches only active objects, so these named wheels must be active in the
-	// race scene. If one is missing, Find returns null and the material assignments below throw.
+	// GameObject.Find matches only active objects, so the set hidden above is shown first. If a
+	// wheel is missing, Find returns null and the material assignments below throw.
+	rendWheelFR1.active = true;
+	rendWheelFL1.active = true;
+	rendWheelRR1.active = true;
+	rendWheelRL1.active = true;
 	rendWheelFR = GameObject.Find("wheelCamaroFR"); 
   rendWheelFL = GameObject.Find("wheelCamaroFL");
   rendWheelRR = GameObject.Find("wheelCamaroRR");
@@ -212,6 +216,10 @@ public GameObject rendWheelFR9;
 
 		}else if(Equals(secilenAraba, 1) && secilenJantCadillac == 7){
 				
+	rendWheelFR2.active = true;
+	rendWheelFL2.active = true;
+	rendWheelRR2.active = true;
+	rendWheelRL2.active = true;
 	rendWheelFR = GameObject.Find("wheelCamaroFR2"); 
   rendWheelFL = GameObject.Find("wheelCamaroFL2");
   rendWheelRR = GameObject.Find("wheelCamaroRR2");
@@ -221,6 +229,10 @@ public GameObject rendWheelFR9;
 
 		}else if(Equals(secilenAraba, 2) && secilenJantSS == 7){
 				
+	rendWheelFR3.active = true;
+	rendWheelFL3.active = true;
+	rendWheelRR3.active = true;
+	rendWheelRL3.active = true;
 	rendWheelFR = GameObject.Find("wheelCamaroFR3"); 
   rendWheelFL = GameObject.Find("wheelCamaroFL3");
   rendWheelRR = GameObject.Find("wheelCamaroRR3");
@@ -230,6 +242,10 @@ public GameObject rendWheelFR9;
 
 		}else if(Equals(secilenAraba, 3) && secilenJant350Z == 7){
 				
+	rendWheelFR4.active = true;
+	rendWheelFL4.active = true;
+	rendWheelRR4.active = true;
+	rendWheelRL4.active = true;
 	rendWheelFR = GameObject.Find("wheelCamaroFR4"); 
   rendWheelFL = GameObject.Find("wheelCamaroFL4");
   rendWheelRR = GameObject.Find("wheelCamaroRR4");
@@ -239,6 +255,10 @@ public GameObject rendWheelFR9;
 
 		}else if(Equals(secilenAraba, 4) && secilenJantEvo == 7){
 				
+	rendWheelFR5.active = true;
+	rendWheelFL5.active = true;
+	rendWheelRR5.active = true;
+	rendWheelRL5.active = true;
 	rendWheelFR = GameObject.Find("wheelCamaroFR5"); 
   rendWheelFL = GameObject.Find("wheelCamaroFL5");
   rendWheelRR = GameObject.Find("wheelCamaroRR5");
@@ -248,6 +268,10 @@ public GameObject rendWheelFR9;
 
 		}else if(Equals(secilenAraba, 5) && secilenJantMercedes == 7){
 				
+	rendWheelFR6.active = true;
+	rendWheelFL6.active = true;
+	rendWheelRR6.active = true;
+	rendWheelRL6.active = true;
 	rendWheelFR = GameObject.Find("wheelCamaroFR6"); 
   rendWheelFL = GameObject.Find("wheelCamaroFL6");
   rendWheelRR = GameObject.Find("wheelCamaroRR6");
@@ -257,6 +281,10 @@ public GameObject rendWheelFR9;
 
 		}else if(Equals(secilenAraba, 6) && secilenJantCharger == 7){
 				
+	rendWheelFR7.active = true;
+	rendWheelFL7.active = true;
+	rendWheelRR7.active = true;
+	rendWheelRL7.active = true;
 	rendWheelFR = GameObject.Find("wheelCamaroFR7"); 
   rendWheelFL = GameObject.Find("wheelCamaroFL7");
   rendWheelRR = GameObject.Find("wheelCamaroRR7");
@@ -266,6 +294,10 @@ public GameObject rendWheelFR9;
 
 		}else if(Equals(secilenAraba, 7) && secilenJantMuscle == 7){
 				
+	rendWheelFR8.active = true;
+	rendWheelFL8.active = true;
+	rendWheelRR8.active = true;
+	rendWheelRL8.active = true;
 	rendWheelFR = GameObject.Find("wheelCamaroFR8"); 
   rendWheelFL = GameObject.Find("wheelCamaroFL8");
   rendWheelRR = GameObject.Find("wheelCamaroRR8");
@@ -275,6 +307,10 @@ public GameObject rendWheelFR9;
 
 		}else if(Equals(secilenAraba, 8) && secilenJantGtr == 7){
 				
+	rendWheelFR9.active = true;
+	rendWheelFL9.active = true;
+	rendWheelRR9.active = true;
+	rendWheelRL9.active = true;
 	rendWheelFR = GameObject.Find("wheelCamaroFR9"); 
   rendWheelFL = GameObject.Find("wheelCamaroFL9");
   rendWheelRR = GameObject.Find("wheelCamaroRR9");

@@ -240,8 +240,12 @@ public class bmwJant8RenkDegisim : MonoBehaviour
 			// rim choice. For example, car 2 matches only when secilenJantSS is 8.
 			if (RuntimeServices.EqualityOperator(secilenAraba, 0) && secilenJantBmw == 8)
 			{
-				// GameObject.Find returns only active objects. The rim objects therefore have to
-				// be active in the scene at this point, or these fields become null.
+				// GameObject.Find returns only active objects, so the set hidden above is shown
+				// first; a wheel missing from the scene leaves these fields null.
+				rendWheelFR1.active = true;
+				rendWheelFL1.active = true;
+				rendWheelRR1.active = true;
+				rendWheelRL1.active = true;
 				rendWheelFR = GameObject.Find("wheelGtrFR");
 				rendWheelFL = GameObject.Find("wheelGtrFL");
 				rendWheelRR = GameObject.Find("wheelGtrRR");
@@ -252,6 +256,10 @@ public class bmwJant8RenkDegisim : MonoBehaviour
 			}
 			else if (RuntimeServices.EqualityOperator(secilenAraba, 1) && secilenJantCadillac == 8)
 			{
+				rendWheelFR2.active = true;
+				rendWheelFL2.active = true;
+				rendWheelRR2.active = true;
+				rendWheelRL2.active = true;
 				rendWheelFR = GameObject.Find("wheelGtrFR2");
 				rendWheelFL = GameObject.Find("wheelGtrFL2");
 				rendWheelRR = GameObject.Find("wheelGtrRR2");
@@ -260,6 +268,10 @@ public class bmwJant8RenkDegisim : MonoBehaviour
 			}
 			else if (RuntimeServices.EqualityOperator(secilenAraba, 2) && secilenJantSS == 8)
 			{
+				rendWheelFR3.active = true;
+				rendWheelFL3.active = true;
+				rendWheelRR3.active = true;
+				rendWheelRL3.active = true;
 				rendWheelFR = GameObject.Find("wheelGtrFR3");
 				rendWheelFL = GameObject.Find("wheelGtrFL3");
 				rendWheelRR = GameObject.Find("wheelGtrRR3");
@@ -268,6 +280,10 @@ public class bmwJant8RenkDegisim : MonoBehaviour
 			}
 			else if (RuntimeServices.EqualityOperator(secilenAraba, 3) && secilenJant350Z == 8)
 			{
+				rendWheelFR4.active = true;
+				rendWheelFL4.active = true;
+				rendWheelRR4.active = true;
+				rendWheelRL4.active = true;
 				rendWheelFR = GameObject.Find("wheelGtrFR4");
 				rendWheelFL = GameObject.Find("wheelGtrFL4");
 				rendWheelRR = GameObject.Find("wheelGtrRR4");
@@ -276,6 +292,10 @@ public class bmwJant8RenkDegisim : MonoBehaviour
 			}
 			else if (RuntimeServices.EqualityOperator(secilenAraba, 4) && secilenJantEvo == 8)
 			{
+				rendWheelFR5.active = true;
+				rendWheelFL5.active = true;
+				rendWheelRR5.active = true;
+				rendWheelRL5.active = true;
 				rendWheelFR = GameObject.Find("wheelGtrFR5");
 				rendWheelFL = GameObject.Find("wheelGtrFL5");
 				rendWheelRR = GameObject.Find("wheelGtrRR5");
@@ -284,6 +304,10 @@ public class bmwJant8RenkDegisim : MonoBehaviour
 			}
 			else if (RuntimeServices.EqualityOperator(secilenAraba, 5) && secilenJantMercedes == 8)
 			{
+				rendWheelFR6.active = true;
+				rendWheelFL6.active = true;
+				rendWheelRR6.active = true;
+				rendWheelRL6.active = true;
 				rendWheelFR = GameObject.Find("wheelGtrFR6");
 				rendWheelFL = GameObject.Find("wheelGtrFL6");
 				rendWheelRR = GameObject.Find("wheelGtrRR6");
@@ -292,6 +316,10 @@ public class bmwJant8RenkDegisim : MonoBehaviour
 			}
 			else if (RuntimeServices.EqualityOperator(secilenAraba, 6) && secilenJantCharger == 8)
 			{
+				rendWheelFR7.active = true;
+				rendWheelFL7.active = true;
+				rendWheelRR7.active = true;
+				rendWheelRL7.active = true;
 				rendWheelFR = GameObject.Find("wheelGtrFR7");
 				rendWheelFL = GameObject.Find("wheelGtrFL7");
 				rendWheelRR = GameObject.Find("wheelGtrRR7");
@@ -300,6 +328,10 @@ public class bmwJant8RenkDegisim : MonoBehaviour
 			}
 			else if (RuntimeServices.EqualityOperator(secilenAraba, 7) && secilenJantMuscle == 8)
 			{
+				rendWheelFR8.active = true;
+				rendWheelFL8.active = true;
+				rendWheelRR8.active = true;
+				rendWheelRL8.active = true;
 				rendWheelFR = GameObject.Find("wheelGtrFR8");
 				rendWheelFL = GameObject.Find("wheelGtrFL8");
 				rendWheelRR = GameObject.Find("wheelGtrRR8");
@@ -308,6 +340,10 @@ public class bmwJant8RenkDegisim : MonoBehaviour
 			}
 			else if (RuntimeServices.EqualityOperator(secilenAraba, 8) && secilenJantGtr == 8)
 			{
+				rendWheelFR9.active = true;
+				rendWheelFL9.active = true;
+				rendWheelRR9.active = true;
+				rendWheelRL9.active = true;
 				rendWheelFR = GameObject.Find("wheelGtrFR9");
 				rendWheelFL = GameObject.Find("wheelGtrFL9");
 				rendWheelRR = GameObject.Find("wheelGtrRR9");
