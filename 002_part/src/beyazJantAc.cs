@@ -25,10 +25,11 @@ public class beyazJantAc : MonoBehaviour{
 	}
 
 	/// <summary>
-	/// Costs 1000, inclusive; each click while the balance allows charges again, even if already
-	/// unlocked.
+	/// Costs 1000, inclusive; once unlocked, further clicks charge nothing.
 	/// </summary>
 	public virtual void OnMouseDown () {
+		if(PlayerPrefs.GetInt("beyazJantKilit")==1)
+			return;
 		
 		para = PlayerPrefs.GetInt("toplampuan");
 		if(para>=1000){

@@ -36,6 +36,8 @@ public class camaroJantAc : MonoBehaviour
 	
 	public virtual void  OnMouseDown()
 	{
+		if(PlayerPrefs.GetInt("camaroJantKilit")==1)
+			return;
 		para = PlayerPrefs.GetInt("toplampuan");
 		
 		// Example: 8000 points leaves 500. Exactly 7500 is enough and leaves 0.

@@ -26,6 +26,8 @@ public class dodgeJantAc : MonoBehaviour {
 	
 	void OnMouseDown()
 	{
+		if(PlayerPrefs.GetInt("dodgeJantKilit")==1)
+			return;
 		// Example: 1500 points unlocks the rim and leaves 500; 900 points shows the
 		// not-enough-points message and spends nothing.
 		para= PlayerPrefs.GetInt ("toplampuan");

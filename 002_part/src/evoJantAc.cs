@@ -25,6 +25,8 @@ public class evoJantAc : MonoBehaviour {
 	
 	void OnMouseDown()
 	{
+		if(PlayerPrefs.GetInt("evoJantKilit")==1)
+			return;
 		para= PlayerPrefs.GetInt ("toplampuan");
 		// Example: 12000 points unlocks the rim and leaves 2000; 9999 points only shows the
 		// not-enough-points message.

@@ -19,6 +19,8 @@ public class kirmiziJantAc : MonoBehaviour {
 	}
 	
 	public virtual void  OnMouseDown (){
+		if(PlayerPrefs.GetInt("kirmiziJantKilit")==1)
+			return;
 		para = PlayerPrefs.GetInt("toplampuan");
 		// The price is 7500. For example, 10000 leaves 2500 saved as toplampuan.
 		if(para>=7500){

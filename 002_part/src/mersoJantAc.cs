@@ -37,6 +37,8 @@ public class mersoJantAc : MonoBehaviour
 	
 	public virtual void OnMouseDown()
 	{
+		if(PlayerPrefs.GetInt("mersoJantKilit")==1)
+			return;
 		para = PlayerPrefs.GetInt("toplampuan");
 		// With 2500 points the unlock leaves 500; with 1999 only the low-funds message shows.
 		if (para >= 2000)
@@ -44,8 +46,7 @@ public class mersoJantAc : MonoBehaviour
 			unlocked.active = true;
 			kilit.active = false;
 			fiyat.active = false;
-			// Sets the unlock flag before deducting, and a repeat click charges again since the
-			// flag is not checked here.
+			// Sets the unlock flag before deducting; a repeat click returns at the flag check above.
 			PlayerPrefs.SetInt("mersoJantKilit",1);
 			para = para - 2000;
 			PlayerPrefs.SetInt("toplampuan",para);

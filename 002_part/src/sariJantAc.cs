@@ -17,9 +17,11 @@ public class sariJantAc : MonoBehaviour
 	}
 	public virtual void OnMouseDown()
 	{
+		if(PlayerPrefs.GetInt("sariJantKilit")==1)
+			return;
 		para = PlayerPrefs.GetInt("toplampuan");
 		// Money is taken and the unlock is saved in the same step. Tapping again after unlocking
-		// charges another 1500, because nothing here checks "sariJantKilit".
+		// charges nothing, because "sariJantKilit" is checked first.
 		if (para >= 1500)
 		{
 			unlocked.active = true;

@@ -14,6 +14,8 @@ public class siyahJantAc : MonoBehaviour {
 	}
 
 	public virtual void  OnMouseDown (){
+		if(PlayerPrefs.GetInt("siyahJantKilit")==1)
+			return;
 		para = PlayerPrefs.GetInt("toplampuan");
 		// Points are reread on each click, so the price is checked against the saved total.
 		if(para >= 10000){

@@ -27,6 +27,8 @@ public class spoilerCAc : UnityEngine.MonoBehaviour
     
     public virtual void OnMouseDown()
     {
+        if(UnityEngine.PlayerPrefs.GetInt("spoilerCKilit")==1)
+            return;
         para = UnityEngine.PlayerPrefs.GetInt("toplampuan");
         // Example: with 2500 points, a purchase leaves 1500 written back to "toplampuan".
         if(para >= 1000)

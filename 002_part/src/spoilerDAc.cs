@@ -25,6 +25,8 @@ public class spoilerDAc : UnityEngine.MonoBehaviour
     
     public virtual void OnMouseDown()
     {
+        if(UnityEngine.PlayerPrefs.GetInt("spoilerDKilit")==1)
+            return;
         para = UnityEngine.PlayerPrefs.GetInt("toplampuan");
         // Example: with 1600 points, a purchase leaves 100. With 1499 points, only the
         // not-enough-points notice is shown.

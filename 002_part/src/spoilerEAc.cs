@@ -26,6 +26,8 @@ public class spoilerEAc : UnityEngine.MonoBehaviour
     
     public virtual void OnMouseDown()
     {
+        if(UnityEngine.PlayerPrefs.GetInt("spoilerEKilit")==1)
+            return;
         para = UnityEngine.PlayerPrefs.GetInt("toplampuan");
         // Example: with 2000 points exactly, the purchase succeeds and leaves 0.
         if(para >= 2000)

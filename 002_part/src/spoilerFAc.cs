@@ -26,6 +26,8 @@ public class spoilerFAc : UnityEngine.MonoBehaviour
     
     public virtual void OnMouseDown()
     {
+        if(UnityEngine.PlayerPrefs.GetInt("spoilerFKilit")==1)
+            return;
         para = UnityEngine.PlayerPrefs.GetInt("toplampuan");
         // Example: with 3200 points, a purchase leaves 200. With 2999 points, the notice object is
         // activated instead.

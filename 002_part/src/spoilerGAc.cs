@@ -30,6 +30,8 @@ public class spoilerGAc : MonoBehaviour
 		
 	void OnMouseDown()
 	{
+		if(PlayerPrefs.GetInt("spoilerGKilit")==1)
+			return;
 		para = PlayerPrefs.GetInt("toplampuan");
 
 		// A balance of exactly 5000 is enough. For example, 7200 leaves 2200 after the unlock.
@@ -37,8 +39,8 @@ public class spoilerGAc : MonoBehaviour
 		{
 			unlocked.active = true;
 			kilit.active = false;
-			// The flag is saved before the points are deducted, and nothing checks whether G was
-			// already unlocked. Another click with 5000 or more spends again.
+			// The flag is saved before the points are deducted; a click once G is unlocked returns
+			// at the flag check above.
 			PlayerPrefs.SetInt("spoilerGKilit",1);
 			para -= 5000;
 			PlayerPrefs.SetInt("toplampuan",para);

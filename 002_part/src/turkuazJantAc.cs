@@ -21,6 +21,8 @@ public class turkuazJantAc : MonoBehaviour //jant Ac
 
     public virtual void OnMouseDown()
     {
+        if(PlayerPrefs.GetInt("turkuazJantKilit")==1)
+            return;
         para = PlayerPrefs.GetInt("toplampuan");
         // Exactly 3000 is enough: 3500 leaves 500 and 3000 leaves 0.
         if (para >= 3000)

@@ -17,6 +17,8 @@ public class yesilJantAc : MonoBehaviour {
     }
     
     public virtual void OnMouseDown () {
+        if(PlayerPrefs.GetInt("yesilJantKilit")==1)
+            return;
         para = PlayerPrefs.GetInt("toplampuan");
         // Costs 2000 points; a balance of exactly 2000 unlocks and leaves 0.
         if (para >= 2000) {

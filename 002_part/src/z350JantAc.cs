@@ -22,6 +22,8 @@ public class z350JantAc : UnityEngine.MonoBehaviour {
         }
     }
     public void OnMouseDown() {
+        if(UnityEngine.PlayerPrefs.GetInt("z350JantKilit")==1)
+            return;
         para = UnityEngine.PlayerPrefs.GetInt("toplampuan");
         // Exactly 1500 is enough; the balance can reach 0 but never goes negative through this
         // path.
@@ -30,7 +32,7 @@ public class z350JantAc : UnityEngine.MonoBehaviour {
             kilit.active = false;
             fiyat.active = false;
             // The flag is saved before the money is deducted; clicking again after unlock charges
-            // another 1500 because the flag is not checked here.
+            // nothing because the flag is checked first.
             UnityEngine.PlayerPrefs.SetInt("z350JantKilit", 1);
             para -= 1500;
             UnityEngine.PlayerPrefs.SetInt("toplampuan", para);
