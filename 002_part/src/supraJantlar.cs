@@ -101,8 +101,8 @@ public class supraJantlar : MonoBehaviour
         // If the saved rim index is outside 0 to 8, no index matches, so all 72 wheel renderers
         // are hidden.
         jant = PlayerPrefs.GetInt("secilenJantSupra");
-        // Writes into jantRenkleri, so the array must already hold at least nine entries. Only
-        // Main allocates it in this class, or the Inspector can supply it.
+        // Writes into jantRenkleri, which is sized to the nine rim styles first.
+        jantRenkleri = new int[9];
         jantRenkleri[0] = PlayerPrefs.GetInt("supraJant0Renk");
         jantRenkleri[1] = PlayerPrefs.GetInt("supraJant1Renk");
         jantRenkleri[2] = PlayerPrefs.GetInt("supraJant2Renk");
