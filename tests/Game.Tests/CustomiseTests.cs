@@ -169,6 +169,9 @@ public class CustomiseTests : GameTest
         Assert.Equal(1, PlayerPrefs.GetInt("ssJantKilit"));
         Assert.False(lockIcon.active);
         Assert.False(price.active);
+        PlayerPrefs.SetInt("toplampuan", 3000);
+        Host.Click(unlocker.gameObject);
+        Assert.Equal(3000, PlayerPrefs.GetInt("toplampuan"));
         Host.Click(locked.gameObject);
         Assert.Equal(2, PlayerPrefs.GetInt("secilenJantBmw"));
         Host.Frame();
@@ -185,6 +188,19 @@ public class CustomiseTests : GameTest
         Host.Frame();
         PlayerPrefs.SetInt("secilenJantGtr", 3);
         PlayerPrefs.SetInt("gtrJant3Renk", 2);
+        Host.Frame();
+        foreach (KeyValuePair<string, GameObject> w in wheels)
+            Assert.Equal(w.Key.StartsWith("wheel350z") && w.Key.EndsWith("Renkli"), w.Value.renderer.enabled);
+    }
+
+    [Fact]
+    public void JantlarScriptWithoutAnInspectorArrayStillShowsTheChosenSet()
+    {
+        GameObject car = Obj("muscle");
+        Dictionary<string, GameObject> wheels = Wheels(car, "15");
+        PlayerPrefs.SetInt("secilenJantMuscle", 3);
+        PlayerPrefs.SetInt("muscleJant3Renk", 2);
+        car.AddComponent<muscleJantlar>();
         Host.Frame();
         foreach (KeyValuePair<string, GameObject> w in wheels)
             Assert.Equal(w.Key.StartsWith("wheel350z") && w.Key.EndsWith("Renkli"), w.Value.renderer.enabled);
@@ -240,6 +256,28 @@ public class CustomiseTests : GameTest
         for (int i = 0; i < 9; i++) typeof(bmwJant1RenkDegisim).GetField("material" + i).SetValue(degisim, sets[i] = new[] { new Material { name = "set" + i } });
         Host.Frame();
         foreach (GameObject w in corners.Values) Assert.Same(sets[3][0], w.renderer.material);
+    }
+
+    [Theory]
+    [InlineData(typeof(bmwJant1RenkDegisim), 1, "wheelCadillac")]
+    [InlineData(typeof(bmwJant3RenkDegisim), 3, "wheel350z")]
+    public void RenkDegisimShowsTheChosenSetItHidAndPaintsItInARace(Type type, int rim, string wheelName)
+    {
+        Host.Reset("bolum1");
+        PlayerPrefs.SetInt("secilenJantBmw", rim);
+        PlayerPrefs.SetInt("bmwJant" + rim + "Renk", 3);
+        MonoBehaviour degisim = (MonoBehaviour)Obj("degisim").AddComponent(type);
+        var corners = new Dictionary<string, GameObject>();
+        foreach (string c in Corners)
+        {
+            (corners[c] = Obj(wheelName + c)).AddComponent<Renderer>();
+            type.GetField("rendWheel" + c + "1").SetValue(degisim, corners[c]);
+        }
+        Wire(degisim);
+        var sets = new Material[9][];
+        for (int i = 0; i < 9; i++) type.GetField("material" + i).SetValue(degisim, sets[i] = new[] { new Material { name = "set" + i } });
+        Host.Frame();
+        foreach (GameObject w in corners.Values) Assert.True(w.active && w.renderer.material == sets[3][0]);
     }
 
     [Fact]
