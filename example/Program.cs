@@ -14,7 +14,7 @@ static class Program
         Host.Reset("arabasecimison");
 
         // The BMW: its body renderer, its Bmw script with six paint textures, and the 72 wheel
-        // objects that Bmw.2.cs finds by name.
+        // objects that Bmw.Awake.cs finds by name.
         GameObject bmwCar = new GameObject("bmw");
         bmwCar.AddComponent<Renderer>();
         Bmw bmw = bmwCar.AddComponent<Bmw>();
