@@ -109,60 +109,60 @@ public class muscleJantlar : MonoBehaviour {
 		renkliJantlarRR[(7)] = GameObject.Find("wheelCamaroRR15Renkli");
 		renkliJantlarRR[(8)] = GameObject.Find("wheelGtrRR15Renkli");
 		// Index 0 to 8; any other value hides every rim because no iteration matches it.
-		jant = (int)PlayerPrefs.GetInt("secilenJantMuscle");
+		jant = PlayerPrefs.GetInt("secilenJantMuscle");
 		// A colour of 0 means the plain metal rim; any other value selects the coloured variant.
 		Main();
-		jantRenkleri[(0)] = (int)PlayerPrefs.GetInt("muscleJant0Renk");
-		jantRenkleri[(1)] = (int)PlayerPrefs.GetInt("muscleJant1Renk");
-		jantRenkleri[(2)] = (int)PlayerPrefs.GetInt("muscleJant2Renk");
-		jantRenkleri[(3)] = (int)PlayerPrefs.GetInt("muscleJant3Renk");
-		jantRenkleri[(4)] = (int)PlayerPrefs.GetInt("muscleJant4Renk");
-		jantRenkleri[(5)] = (int)PlayerPrefs.GetInt("muscleJant5Renk");
-		jantRenkleri[(6)] = (int)PlayerPrefs.GetInt("muscleJant6Renk");
-		jantRenkleri[(7)] = (int)PlayerPrefs.GetInt("muscleJant7Renk");
-		jantRenkleri[(8)] = (int)PlayerPrefs.GetInt("muscleJant8Renk");
-		sayac = (int)0;
+		jantRenkleri[(0)] = PlayerPrefs.GetInt("muscleJant0Renk");
+		jantRenkleri[(1)] = PlayerPrefs.GetInt("muscleJant1Renk");
+		jantRenkleri[(2)] = PlayerPrefs.GetInt("muscleJant2Renk");
+		jantRenkleri[(3)] = PlayerPrefs.GetInt("muscleJant3Renk");
+		jantRenkleri[(4)] = PlayerPrefs.GetInt("muscleJant4Renk");
+		jantRenkleri[(5)] = PlayerPrefs.GetInt("muscleJant5Renk");
+		jantRenkleri[(6)] = PlayerPrefs.GetInt("muscleJant6Renk");
+		jantRenkleri[(7)] = PlayerPrefs.GetInt("muscleJant7Renk");
+		jantRenkleri[(8)] = PlayerPrefs.GetInt("muscleJant8Renk");
+		sayac = 0;
 		// Each pass handles rim sayac; sayac is incremented inside every branch, so removing one
 		// would loop forever.
-		while (sayac < (int)(9)) {
-			if (sayac == (int)jant) {
+		while (sayac < 9) {
+			if (sayac == jant) {
 				// With jant 2 and colour 0, rim 2 shows its four metal wheels and every other rim
 				// is hidden.
-				if (jantRenkleri[(int) sayac] == (int)(0)) {
-					metalikJantlarFL[(int) sayac].renderer.enabled = true;
-					metalikJantlarFR[(int) sayac].renderer.enabled = true;
-					metalikJantlarRL[(int) sayac].renderer.enabled = true;
-					metalikJantlarRR[(int) sayac].renderer.enabled = true;
-					renkliJantlarFL[(int) sayac].renderer.enabled = false;
-					renkliJantlarFR[(int) sayac].renderer.enabled = false;
-					renkliJantlarRL[(int) sayac].renderer.enabled = false;
-					renkliJantlarRR[(int) sayac].renderer.enabled = false;
+				if (jantRenkleri[sayac] == 0) {
+					metalikJantlarFL[sayac].renderer.enabled = true;
+					metalikJantlarFR[sayac].renderer.enabled = true;
+					metalikJantlarRL[sayac].renderer.enabled = true;
+					metalikJantlarRR[sayac].renderer.enabled = true;
+					renkliJantlarFL[sayac].renderer.enabled = false;
+					renkliJantlarFR[sayac].renderer.enabled = false;
+					renkliJantlarRL[sayac].renderer.enabled = false;
+					renkliJantlarRR[sayac].renderer.enabled = false;
 					sayac++;
 				} else {
-					metalikJantlarFL[(int) sayac].renderer.enabled = false;
-					metalikJantlarFR[(int) sayac].renderer.enabled = false;
-					metalikJantlarRL[(int) sayac].renderer.enabled = false;
-					metalikJantlarRR[(int) sayac].renderer.enabled = false;
-					renkliJantlarFL[(int) sayac].renderer.enabled = true;
-					renkliJantlarFR[(int) sayac].renderer.enabled = true;
-					renkliJantlarRL[(int) sayac].renderer.enabled = true;
-					renkliJantlarRR[(int) sayac].renderer.enabled = true;
+					metalikJantlarFL[sayac].renderer.enabled = false;
+					metalikJantlarFR[sayac].renderer.enabled = false;
+					metalikJantlarRL[sayac].renderer.enabled = false;
+					metalikJantlarRR[sayac].renderer.enabled = false;
+					renkliJantlarFL[sayac].renderer.enabled = true;
+					renkliJantlarFR[sayac].renderer.enabled = true;
+					renkliJantlarRL[sayac].renderer.enabled = true;
+					renkliJantlarRR[sayac].renderer.enabled = true;
 					sayac++;
 				}
 			} else {
-				metalikJantlarFL[(int) sayac].renderer.enabled = false;
-				metalikJantlarFR[(int) sayac].renderer.enabled = false;
-				metalikJantlarRL[(int) sayac].renderer.enabled = false;
-				metalikJantlarRR[(int) sayac].renderer.enabled = false;
-				renkliJantlarFL[(int) sayac].renderer.enabled = false;
-				renkliJantlarFR[(int) sayac].renderer.enabled = false;
-				renkliJantlarRL[(int) sayac].renderer.enabled = false;
-				renkliJantlarRR[(int) sayac].renderer.enabled = false;
+				metalikJantlarFL[sayac].renderer.enabled = false;
+				metalikJantlarFR[sayac].renderer.enabled = false;
+				metalikJantlarRL[sayac].renderer.enabled = false;
+				metalikJantlarRR[sayac].renderer.enabled = false;
+				renkliJantlarFL[sayac].renderer.enabled = false;
+				renkliJantlarFR[sayac].renderer.enabled = false;
+				renkliJantlarRL[sayac].renderer.enabled = false;
+				renkliJantlarRR[sayac].renderer.enabled = false;
 				sayac++;
 			}
 		}
 		// Reset so the counter starts from zero for the next pass.
-		sayac = (int)0;
+		sayac = 0;
 	}
 	
 	/// <summary>
@@ -170,43 +170,43 @@ public class muscleJantlar : MonoBehaviour {
 	/// uses jantRenkleri as last filled.
 	/// </summary>
 	public virtual void jantAyarla () {
-		sayac = (int)0;
+		sayac = 0;
 		// Re-read here so a selection saved elsewhere takes effect on the next call.
-		jant = (int)PlayerPrefs.GetInt("secilenJantMuscle");
-		while (sayac < (int)(9)) {
-			if (sayac == (int)jant) {
-				if (jantRenkleri[(int) sayac] == (int)(0)) {
-					metalikJantlarFL[(int) sayac].renderer.enabled = true;
-					metalikJantlarFR[(int) sayac].renderer.enabled = true;
-					metalikJantlarRL[(int) sayac].renderer.enabled = true;
-					metalikJantlarRR[(int) sayac].renderer.enabled = true;
-					renkliJantlarFL[(int) sayac].renderer.enabled = false;
-					renkliJantlarFR[(int) sayac].renderer.enabled = false;
-					renkliJantlarRL[(int) sayac].renderer.enabled = false;
-					renkliJantlarRR[(int) sayac].renderer.enabled = false;
+		jant = PlayerPrefs.GetInt("secilenJantMuscle");
+		while (sayac < 9) {
+			if (sayac == jant) {
+				if (jantRenkleri[sayac] == 0) {
+					metalikJantlarFL[sayac].renderer.enabled = true;
+					metalikJantlarFR[sayac].renderer.enabled = true;
+					metalikJantlarRL[sayac].renderer.enabled = true;
+					metalikJantlarRR[sayac].renderer.enabled = true;
+					renkliJantlarFL[sayac].renderer.enabled = false;
+					renkliJantlarFR[sayac].renderer.enabled = false;
+					renkliJantlarRL[sayac].renderer.enabled = false;
+					renkliJantlarRR[sayac].renderer.enabled = false;
 				} else {
-					metalikJantlarFL[(int) sayac].renderer.enabled = false;
-					metalikJantlarFR[(int) sayac].renderer.enabled = false;
-					metalikJantlarRL[(int) sayac].renderer.enabled = false;
-					metalikJantlarRR[(int) sayac].renderer.enabled = false;
-					renkliJantlarFL[(int) sayac].renderer.enabled = true;
-					renkliJantlarFR[(int) sayac].renderer.enabled = true;
-					renkliJantlarRL[(int) sayac].renderer.enabled = true;
-					renkliJantlarRR[(int) sayac].renderer.enabled = true;
+					metalikJantlarFL[sayac].renderer.enabled = false;
+					metalikJantlarFR[sayac].renderer.enabled = false;
+					metalikJantlarRL[sayac].renderer.enabled = false;
+					metalikJantlarRR[sayac].renderer.enabled = false;
+					renkliJantlarFL[sayac].renderer.enabled = true;
+					renkliJantlarFR[sayac].renderer.enabled = true;
+					renkliJantlarRL[sayac].renderer.enabled = true;
+					renkliJantlarRR[sayac].renderer.enabled = true;
 				}
 			} else {
-				metalikJantlarFL[(int) sayac].renderer.enabled = false;
-				metalikJantlarFR[(int) sayac].renderer.enabled = false;
-				metalikJantlarRL[(int) sayac].renderer.enabled = false;
-				metalikJantlarRR[(int) sayac].renderer.enabled = false;
-				renkliJantlarFL[(int) sayac].renderer.enabled = false;
-				renkliJantlarFR[(int) sayac].renderer.enabled = false;
-				renkliJantlarRL[(int) sayac].renderer.enabled = false;
-				renkliJantlarRR[(int) sayac].renderer.enabled = false;
+				metalikJantlarFL[sayac].renderer.enabled = false;
+				metalikJantlarFR[sayac].renderer.enabled = false;
+				metalikJantlarRL[sayac].renderer.enabled = false;
+				metalikJantlarRR[sayac].renderer.enabled = false;
+				renkliJantlarFL[sayac].renderer.enabled = false;
+				renkliJantlarFR[sayac].renderer.enabled = false;
+				renkliJantlarRL[sayac].renderer.enabled = false;
+				renkliJantlarRR[sayac].renderer.enabled = false;
 			}
 			sayac++;
 		}
-		sayac = (int)0;
+		sayac = 0;
 	}
 	
 	/// <summary>
@@ -215,16 +215,16 @@ public class muscleJantlar : MonoBehaviour {
 	/// </summary>
 	public virtual void Update () {
 		if (Application.loadedLevelName == "arabasecimison") {
-			jant = (int)PlayerPrefs.GetInt("secilenJantMuscle");
-			jantRenkleri[(0)] = (int)PlayerPrefs.GetInt("muscleJant0Renk");
-			jantRenkleri[(1)] = (int)PlayerPrefs.GetInt("muscleJant1Renk");
-			jantRenkleri[(2)] = (int)PlayerPrefs.GetInt("muscleJant2Renk");
-			jantRenkleri[(3)] = (int)PlayerPrefs.GetInt("muscleJant3Renk");
-			jantRenkleri[(4)] = (int)PlayerPrefs.GetInt("muscleJant4Renk");
-			jantRenkleri[(5)] = (int)PlayerPrefs.GetInt("muscleJant5Renk");
-			jantRenkleri[(6)] = (int)PlayerPrefs.GetInt("muscleJant6Renk");
-			jantRenkleri[(7)] = (int)PlayerPrefs.GetInt("muscleJant7Renk");
-			jantRenkleri[(8)] = (int)PlayerPrefs.GetInt("muscleJant8Renk");
+			jant = PlayerPrefs.GetInt("secilenJantMuscle");
+			jantRenkleri[(0)] = PlayerPrefs.GetInt("muscleJant0Renk");
+			jantRenkleri[(1)] = PlayerPrefs.GetInt("muscleJant1Renk");
+			jantRenkleri[(2)] = PlayerPrefs.GetInt("muscleJant2Renk");
+			jantRenkleri[(3)] = PlayerPrefs.GetInt("muscleJant3Renk");
+			jantRenkleri[(4)] = PlayerPrefs.GetInt("muscleJant4Renk");
+			jantRenkleri[(5)] = PlayerPrefs.GetInt("muscleJant5Renk");
+			jantRenkleri[(6)] = PlayerPrefs.GetInt("muscleJant6Renk");
+			jantRenkleri[(7)] = PlayerPrefs.GetInt("muscleJant7Renk");
+			jantRenkleri[(8)] = PlayerPrefs.GetInt("muscleJant8Renk");
 			jantAyarla();
 		}
 	}
