@@ -40,10 +40,8 @@ public class kameraDegisim : MonoBehaviour
             // Sets the camera's yaw, in degrees, to this object's yaw plus 90.
             float a = transform.eulerAngles.y + 90;
             Vector3 b = kameralar[araba].transform.eulerAngles;
-            float g;
-            b.y = g = a;
-            Vector3 n;
-            kameralar[araba].transform.eulerAngles = n = b;
+            b.y = a;
+            kameralar[araba].transform.eulerAngles = b;
         }
         else if (sayac == 2)
         {
