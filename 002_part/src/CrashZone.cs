@@ -23,8 +23,7 @@ public class CrashZone : MonoBehaviour {
 	}
 	// Update is called once per frame
 	public virtual void  Update (){
-		bool crashedState= true;
-	if(HasCrashed==crashedState){
+	if(HasCrashed){
 	if(!(donme.speed<0))
 	donme.speed-=0.1f*Time.deltaTime;
 	}

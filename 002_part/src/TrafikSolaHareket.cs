@@ -15,7 +15,6 @@ public class TrafikSolaHareket : MonoBehaviour
 
     public virtual void OnTriggerEnter(Collider obje)
     {
-        var a = true;
         if ((obje.tag == "araba"))
         {
             // Player contact crashes the car: it stops, stops being a trigger and gets gravity.
@@ -46,7 +45,7 @@ public class TrafikSolaHareket : MonoBehaviour
             }
             else
             {
-            	if ((yokOl == a))
+            	if (yokOl)
             	{
                     yokOl = false;
                     gameObject.renderer.enabled = true;

@@ -90,9 +90,6 @@ public class bmwJant0RenkDegisim : MonoBehaviour
 	/// </summary>
 	public virtual void Awake()
 	{
-		// flag is always true, so each "active == flag" test below simply asks whether the
-		// front-right wheel is active.
-		bool flag = true;
 		if (Application.loadedLevelName != "arabasecimison")
 		{
 			// A missing key reads as 0, so a fresh save counts as car 0 with rim set 0.
@@ -192,63 +189,63 @@ public class bmwJant0RenkDegisim : MonoBehaviour
 			}
 			// Only the front-right wheel is checked, and all four wheels get the same material
 			// array. A jantRenk outside 0 to 8 leaves the wheels' current materials as they are.
-			if (rendWheelFR.active == flag && jantRenk == 0)
+			if (rendWheelFR.active && jantRenk == 0)
 			{
 				rendWheelFR.renderer.materials = material0;
 				rendWheelFL.renderer.materials = material0;
 				rendWheelRR.renderer.materials = material0;
 				rendWheelRL.renderer.materials = material0;
 			}
-			else if (rendWheelFR.active == flag && jantRenk == 1)
+			else if (rendWheelFR.active && jantRenk == 1)
 			{
 				rendWheelFR.renderer.materials = material1;
 				rendWheelFL.renderer.materials = material1;
 				rendWheelRR.renderer.materials = material1;
 				rendWheelRL.renderer.materials = material1;
 			}
-			else if (rendWheelFR.active == flag && jantRenk == 2)
+			else if (rendWheelFR.active && jantRenk == 2)
 			{
 				rendWheelFR.renderer.materials = material2;
 				rendWheelFL.renderer.materials = material2;
 				rendWheelRR.renderer.materials = material2;
 				rendWheelRL.renderer.materials = material2;
 			}
-			else if (rendWheelFR.active == flag && jantRenk == 3)
+			else if (rendWheelFR.active && jantRenk == 3)
 			{
 				rendWheelFR.renderer.materials = material3;
 				rendWheelFL.renderer.materials = material3;
 				rendWheelRR.renderer.materials = material3;
 				rendWheelRL.renderer.materials = material3;
 			}
-			else if (rendWheelFR.active == flag && jantRenk == 4)
+			else if (rendWheelFR.active && jantRenk == 4)
 			{
 				rendWheelFR.renderer.materials = material4;
 				rendWheelFL.renderer.materials = material4;
 				rendWheelRR.renderer.materials = material4;
 				rendWheelRL.renderer.materials = material4;
 			}
-			else if (rendWheelFR.active == flag && jantRenk == 5)
+			else if (rendWheelFR.active && jantRenk == 5)
 			{
 				rendWheelFR.renderer.materials = material5;
 				rendWheelFL.renderer.materials = material5;
 				rendWheelRR.renderer.materials = material5;
 				rendWheelRL.renderer.materials = material5;
 			}
-			else if (rendWheelFR.active == flag && jantRenk == 6)
+			else if (rendWheelFR.active && jantRenk == 6)
 			{
 				rendWheelFR.renderer.materials = material6;
 				rendWheelFL.renderer.materials = material6;
 				rendWheelRR.renderer.materials = material6;
 				rendWheelRL.renderer.materials = material6;
 			}
-			else if (rendWheelFR.active == flag && jantRenk == 7)
+			else if (rendWheelFR.active && jantRenk == 7)
 			{
 				rendWheelFR.renderer.materials = material7;
 				rendWheelFL.renderer.materials = material7;
 				rendWheelRR.renderer.materials = material7;
 				rendWheelRL.renderer.materials = material7;
 			}
-			else if (rendWheelFR.active == flag && jantRenk == 8)
+			else if (rendWheelFR.active && jantRenk == 8)
 			{
 				rendWheelFR.renderer.materials = material8;
 				rendWheelFL.renderer.materials = material8;
@@ -264,7 +261,6 @@ public class bmwJant0RenkDegisim : MonoBehaviour
 	/// </summary>
 	public virtual void Update()
 	{
-		bool flag = true;
 		// Update acts only in the selection scene; in every other scene it does nothing.
 		if (Application.loadedLevelName == "arabasecimison")
 		{
@@ -367,63 +363,63 @@ public class bmwJant0RenkDegisim : MonoBehaviour
 			}
 			// Here the active check is made on whichever front-right wheel the branch above left
 			// in place.
-			if (rendWheelFR.active == flag && jantRenk == 0)
+			if (rendWheelFR.active && jantRenk == 0)
 			{
 				rendWheelFR.renderer.materials = material0;
 				rendWheelFL.renderer.materials = material0;
 				rendWheelRR.renderer.materials = material0;
 				rendWheelRL.renderer.materials = material0;
 			}
-			else if (rendWheelFR.active == flag && jantRenk == 1)
+			else if (rendWheelFR.active && jantRenk == 1)
 			{
 				rendWheelFR.renderer.materials = material1;
 				rendWheelFL.renderer.materials = material1;
 				rendWheelRR.renderer.materials = material1;
 				rendWheelRL.renderer.materials = material1;
 			}
-			else if (rendWheelFR.active == flag && jantRenk == 2)
+			else if (rendWheelFR.active && jantRenk == 2)
 			{
 				rendWheelFR.renderer.materials = material2;
 				rendWheelFL.renderer.materials = material2;
 				rendWheelRR.renderer.materials = material2;
 				rendWheelRL.renderer.materials = material2;
 			}
-			else if (rendWheelFR.active == flag && jantRenk == 3)
+			else if (rendWheelFR.active && jantRenk == 3)
 			{
 				rendWheelFR.renderer.materials = material3;
 				rendWheelFL.renderer.materials = material3;
 				rendWheelRR.renderer.materials = material3;
 				rendWheelRL.renderer.materials = material3;
 			}
-			else if (rendWheelFR.active == flag && jantRenk == 4)
+			else if (rendWheelFR.active && jantRenk == 4)
 			{
 				rendWheelFR.renderer.materials = material4;
 				rendWheelFL.renderer.materials = material4;
 				rendWheelRR.renderer.materials = material4;
 				rendWheelRL.renderer.materials = material4;
 			}
-			else if (rendWheelFR.active == flag && jantRenk == 5)
+			else if (rendWheelFR.active && jantRenk == 5)
 			{
 				rendWheelFR.renderer.materials = material5;
 				rendWheelFL.renderer.materials = material5;
 				rendWheelRR.renderer.materials = material5;
 				rendWheelRL.renderer.materials = material5;
 			}
-			else if (rendWheelFR.active == flag && jantRenk == 6)
+			else if (rendWheelFR.active && jantRenk == 6)
 			{
 				rendWheelFR.renderer.materials = material6;
 				rendWheelFL.renderer.materials = material6;
 				rendWheelRR.renderer.materials = material6;
 				rendWheelRL.renderer.materials = material6;
 			}
-			else if (rendWheelFR.active == flag && jantRenk == 7)
+			else if (rendWheelFR.active && jantRenk == 7)
 			{
 				rendWheelFR.renderer.materials = material7;
 				rendWheelFL.renderer.materials = material7;
 				rendWheelRR.renderer.materials = material7;
 				rendWheelRL.renderer.materials = material7;
 			}
-			else if (rendWheelFR.active == flag && jantRenk == 8)
+			else if (rendWheelFR.active && jantRenk == 8)
 			{
 				rendWheelFR.renderer.materials = material8;
 				rendWheelFL.renderer.materials = material8;

@@ -113,9 +113,6 @@ public class bmwJant1RenkDegisim : MonoBehaviour
     /// </summary>
     public virtual void Awake()
     {
-        // Always true. The checks below therefore read as "the front-right wheel of the current
-        // set is active in the hierarchy".
-        bool __active__ = true;
         // Every alternate set is hidden before any lookup. GameObject.Find returns only active
         // objects, so the chosen car's set is shown again just before its Find calls below.
         rendWheelFR1.SetActive(false);
@@ -320,7 +317,7 @@ public class bmwJant1RenkDegisim : MonoBehaviour
             // Painting happens only while the front-right wheel is active in the hierarchy, and
             // that one wheel's state decides for all four wheels. For example, jantRenk 3 on an
             // active set puts material3 on all four wheels.
-            if ((rendWheelFR.activeInHierarchy == __active__) && jantRenk == 0)
+            if (rendWheelFR.activeInHierarchy && jantRenk == 0)
             {
                 rendWheelFR.GetComponent<Renderer>().materials = material0;
                 rendWheelFL.GetComponent<Renderer>().materials = material0;
@@ -329,7 +326,7 @@ public class bmwJant1RenkDegisim : MonoBehaviour
             }
             else
             {
-                if ((rendWheelFR.activeInHierarchy == __active__) && jantRenk == 1)
+                if (rendWheelFR.activeInHierarchy && jantRenk == 1)
                 {
                     rendWheelFR.GetComponent<Renderer>().materials = material1;
                     rendWheelFL.GetComponent<Renderer>().materials = material1;
@@ -338,7 +335,7 @@ public class bmwJant1RenkDegisim : MonoBehaviour
                 }
                 else
                 {
-                    if ((rendWheelFR.activeInHierarchy == __active__) && jantRenk == 2)
+                    if (rendWheelFR.activeInHierarchy && jantRenk == 2)
                     {
                         rendWheelFR.GetComponent<Renderer>().materials = material2;
                         rendWheelFL.GetComponent<Renderer>().materials = material2;
@@ -347,7 +344,7 @@ public class bmwJant1RenkDegisim : MonoBehaviour
                     }
                     else
                     {
-                        if ((rendWheelFR.activeInHierarchy == __active__) && jantRenk == 3)
+                        if (rendWheelFR.activeInHierarchy && jantRenk == 3)
                         {
                             rendWheelFR.GetComponent<Renderer>().materials = material3;
                             rendWheelFL.GetComponent<Renderer>().materials = material3;
@@ -356,7 +353,7 @@ public class bmwJant1RenkDegisim : MonoBehaviour
                         }
                         else
                         {
-                            if ((rendWheelFR.activeInHierarchy == __active__) && jantRenk == 4)
+                            if (rendWheelFR.activeInHierarchy && jantRenk == 4)
                             {
                                 rendWheelFR.GetComponent<Renderer>().materials = material4;
                                 rendWheelFL.GetComponent<Renderer>().materials = material4;
@@ -365,7 +362,7 @@ public class bmwJant1RenkDegisim : MonoBehaviour
                             }
                             else
                             {
-                                if ((rendWheelFR.activeInHierarchy == __active__) && jantRenk == 5)
+                                if (rendWheelFR.activeInHierarchy && jantRenk == 5)
                                 {
                                     rendWheelFR.GetComponent<Renderer>().materials = material5;
                                     rendWheelFL.GetComponent<Renderer>().materials = material5;
@@ -374,7 +371,7 @@ public class bmwJant1RenkDegisim : MonoBehaviour
                                 }
                                 else
                                 {
-                                    if ((rendWheelFR.activeInHierarchy == __active__) && jantRenk == 6)
+                                    if (rendWheelFR.activeInHierarchy && jantRenk == 6)
                                     {
                                         rendWheelFR.GetComponent<Renderer>().materials = material6;
                                         rendWheelFL.GetComponent<Renderer>().materials = material6;
@@ -383,7 +380,7 @@ public class bmwJant1RenkDegisim : MonoBehaviour
                                     }
                                     else
                                     {
-                                        if ((rendWheelFR.activeInHierarchy == __active__) && jantRenk == 7)
+                                        if (rendWheelFR.activeInHierarchy && jantRenk == 7)
                                         {
                                             rendWheelFR.GetComponent<Renderer>().materials = material7;
                                             rendWheelFL.GetComponent<Renderer>().materials = material7;
@@ -392,7 +389,7 @@ public class bmwJant1RenkDegisim : MonoBehaviour
                                         }
                                         else
                                         {
-                                            if ((rendWheelFR.activeInHierarchy == __active__) && jantRenk == 8)
+                                            if (rendWheelFR.activeInHierarchy && jantRenk == 8)
                                             {
                                                 rendWheelFR.GetComponent<Renderer>().materials = material8;
                                                 rendWheelFL.GetComponent<Renderer>().materials = material8;

@@ -187,9 +187,6 @@ public class bmwJant2RenkDegisim : MonoBehaviour
     /// </summary>
     public virtual void Awake()
     {
-        // Stands in for true in the rendWheelFR.active checks below. Those checks decide whether
-        // any coloring happens at all.
-        bool isTrue = true;
         // These must not be null. Assigning .active on an unassigned field throws, and Awake then
         // stops before anything below it runs.
         rendWheelFR1.active = false;
@@ -398,7 +395,7 @@ public class bmwJant2RenkDegisim : MonoBehaviour
             // Only rendWheelFR is checked, and it stands for all four wheels. The chain tries 0
             // through 8 in order. A value outside 0 to 8 matches nothing and leaves the existing
             // materials.
-            if (rendWheelFR.active == isTrue && jantRenk == 0)
+            if (rendWheelFR.active && jantRenk == 0)
             {
                 // Assigning .materials replaces the whole material list of each wheel renderer
                 // with the palette array. All four wheels always receive the same color.
@@ -409,7 +406,7 @@ public class bmwJant2RenkDegisim : MonoBehaviour
             }
             else
             {
-                if (rendWheelFR.active == isTrue && jantRenk == 1)
+                if (rendWheelFR.active && jantRenk == 1)
                 {
                     rendWheelFR.renderer.materials = material1;
                     rendWheelFL.renderer.materials = material1;
@@ -418,7 +415,7 @@ public class bmwJant2RenkDegisim : MonoBehaviour
                 }
                 else
                 {
-                    if (rendWheelFR.active == isTrue && jantRenk == 2)
+                    if (rendWheelFR.active && jantRenk == 2)
                     {
                         rendWheelFR.renderer.materials = material2;
                         rendWheelFL.renderer.materials = material2;
@@ -427,7 +424,7 @@ public class bmwJant2RenkDegisim : MonoBehaviour
                     }
                     else
                     {
-                        if (rendWheelFR.active == isTrue && jantRenk == 3)
+                        if (rendWheelFR.active && jantRenk == 3)
                         {
                             rendWheelFR.renderer.materials = material3;
                             rendWheelFL.renderer.materials = material3;
@@ -436,7 +433,7 @@ public class bmwJant2RenkDegisim : MonoBehaviour
                         }
                         else
                         {
-                            if (rendWheelFR.active == isTrue && jantRenk == 4)
+                            if (rendWheelFR.active && jantRenk == 4)
                             {
                                 rendWheelFR.renderer.materials = material4;
                                 rendWheelFL.renderer.materials = material4;
@@ -445,7 +442,7 @@ public class bmwJant2RenkDegisim : MonoBehaviour
                             }
                             else
                             {
-                                if (rendWheelFR.active == isTrue && jantRenk == 5)
+                                if (rendWheelFR.active && jantRenk == 5)
                                 {
                                     rendWheelFR.renderer.materials = material5;
                                     rendWheelFL.renderer.materials = material5;
@@ -454,7 +451,7 @@ public class bmwJant2RenkDegisim : MonoBehaviour
                                 }
                                 else
                                 {
-                                    if (rendWheelFR.active == isTrue && jantRenk == 6)
+                                    if (rendWheelFR.active && jantRenk == 6)
                                     {
                                         rendWheelFR.renderer.materials = material6;
                                         rendWheelFL.renderer.materials = material6;
@@ -463,7 +460,7 @@ public class bmwJant2RenkDegisim : MonoBehaviour
                                     }
                                     else
                                     {
-                                        if (rendWheelFR.active == isTrue && jantRenk == 7)
+                                        if (rendWheelFR.active && jantRenk == 7)
                                         {
                                             rendWheelFR.renderer.materials = material7;
                                             rendWheelFL.renderer.materials = material7;
@@ -472,7 +469,7 @@ public class bmwJant2RenkDegisim : MonoBehaviour
                                         }
                                         else
                                         {
-                                            if (rendWheelFR.active == isTrue && jantRenk == 8)
+                                            if (rendWheelFR.active && jantRenk == 8)
                                             {
                                                 rendWheelFR.renderer.materials = material8;
                                                 rendWheelFL.renderer.materials = material8;

@@ -121,8 +121,6 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 	/// </summary>
 	public virtual void Awake ()
 	{
-		// The wheels' active state is compared with this value before any colour is applied.
-		var GuiAktif=true;
 
 		// All 36 inspector references must be assigned. A missing one throws here, and the rest of
 		// Awake does not run.
@@ -286,7 +284,7 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 			// The colour is applied only if the front-right wheel is active after the branch
 			// above. A car whose third rim style is not selected falls into the final else, which
 			// switches these wheels off, so this chain is skipped.
-			if( rendWheelFR.active == GuiAktif &&  jantRenk== 0)
+			if( rendWheelFR.active &&  jantRenk== 0)
 			{
 				// All four wheels get the same array, so the choice of material is decided by the
 				// front-right wheel's state alone. A saved colour outside 0 to 8 matches no branch
@@ -296,7 +294,7 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 				rendWheelRR.renderer.materials = material0;
 				rendWheelRL.renderer.materials = material0;
 			} 
-			else if( rendWheelFR.active == GuiAktif && jantRenk == 1)
+			else if( rendWheelFR.active && jantRenk == 1)
 			{ 
 				rendWheelFR.renderer.materials = material1;
 				rendWheelFL.renderer.materials = material1;
@@ -304,7 +302,7 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 				rendWheelRL.renderer.materials = material1;
 
 			}
-			else if( rendWheelFR.active == GuiAktif && jantRenk == 2)
+			else if( rendWheelFR.active && jantRenk == 2)
 			{ 
 				rendWheelFR.renderer.materials = material2;
 				rendWheelFL.renderer.materials = material2;
@@ -312,7 +310,7 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 				rendWheelRL.renderer.materials = material2;
 
 			}
-			else if( rendWheelFR.active == GuiAktif && jantRenk == 3)
+			else if( rendWheelFR.active && jantRenk == 3)
 			{
 				rendWheelFR.renderer.materials = material3;
 				rendWheelFL.renderer.materials = material3;
@@ -320,7 +318,7 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 				rendWheelRL.renderer.materials = material3;
 
 			}
-			else if( rendWheelFR.active == GuiAktif && jantRenk == 4)
+			else if( rendWheelFR.active && jantRenk == 4)
 			{
 				rendWheelFR.renderer.materials = material4;
 				rendWheelFL.renderer.materials = material4;
@@ -328,7 +326,7 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 				rendWheelRL.renderer.materials = material4;
 
 			}
-			else if( rendWheelFR.active == GuiAktif && jantRenk == 5)
+			else if( rendWheelFR.active && jantRenk == 5)
 			{
 				rendWheelFR.renderer.materials = material5;
 				rendWheelFL.renderer.materials = material5;
@@ -336,7 +334,7 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 				rendWheelRL.renderer.materials = material5;
 
 			}
-			else if( rendWheelFR.active == GuiAktif && jantRenk == 6)
+			else if( rendWheelFR.active && jantRenk == 6)
 			{
 				rendWheelFR.renderer.materials = material6;
 				rendWheelFL.renderer.materials = material6;
@@ -344,14 +342,14 @@ public class bmwJant3RenkDegisim : MonoBehaviour
 				rendWheelRL.renderer.materials = material6;
 
 			}
-			else if( rendWheelFR.active == GuiAktif && jantRenk == 7)
+			else if( rendWheelFR.active && jantRenk == 7)
 			{
 				rendWheelFR.renderer.materials = material7;
 				rendWheelFL.renderer.materials = material7;
 				rendWheelRR.renderer.materials = material7;
 				rendWheelRL.renderer.materials = material7;
 			} 
-			else if( rendWheelFR.active == GuiAktif && jantRenk == 8)
+			else if( rendWheelFR.active && jantRenk == 8)
 			{
 				rendWheelFR.renderer.materials = material8;
 				rendWheelFL.renderer.materials = material8;

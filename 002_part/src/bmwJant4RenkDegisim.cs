@@ -310,9 +310,8 @@ public class bmwJant4RenkDegisim : MonoBehaviour
 
             // Only the front-right wheel's active flag is tested; the other three wheels follow
             // it. For example, when FR is active and jantRenk is 3, all four wheels get material3.
-            var b = true;
 
-            if (rendWheelFR.active == b && jantRenk == 0)
+            if (rendWheelFR.active && jantRenk == 0)
             {         
                 // Assigning .materials replaces the whole material list of the renderer, so each
                 // array must match the wheel's submesh count.
@@ -321,14 +320,14 @@ public class bmwJant4RenkDegisim : MonoBehaviour
                 rendWheelRR.renderer.materials =material0;
                 rendWheelRL.renderer.materials = material0;
             }
-            else if(rendWheelFR.active == b && jantRenk == 1)
+            else if(rendWheelFR.active && jantRenk == 1)
             {
                 rendWheelFR.renderer.materials = material1;
                 rendWheelFL.renderer.materials = material1;
                 rendWheelRR.renderer.materials = material1;
                 rendWheelRL.renderer.materials = material1;
             }
-            else if(rendWheelFR.active == b && jantRenk == 2)
+            else if(rendWheelFR.active && jantRenk == 2)
             {
                 rendWheelFR.renderer.materials = material2;
                 rendWheelFL.renderer.materials = material2;
@@ -336,14 +335,14 @@ public class bmwJant4RenkDegisim : MonoBehaviour
                 rendWheelRL.renderer.materials = material2;
                 
             }
-            else if(rendWheelFR.active == b && jantRenk == 3)
+            else if(rendWheelFR.active && jantRenk == 3)
             {
                 rendWheelFR.renderer.materials = material3;
                 rendWheelFL.renderer.materials = material3;
                 rendWheelRR.renderer.materials = material3;
                 rendWheelRL.renderer.materials = material3;
             }
-            else if(rendWheelFR.active == b && jantRenk == 4)
+            else if(rendWheelFR.active && jantRenk == 4)
             {
             rendWheelFR.renderer.materials = material4;
             rendWheelFL.renderer.materials = material4;
@@ -351,7 +350,7 @@ public class bmwJant4RenkDegisim : MonoBehaviour
             rendWheelRL.renderer.materials = material4;
             }
 
-            else if(rendWheelFR.active == b && jantRenk == 5)
+            else if(rendWheelFR.active && jantRenk == 5)
             {
             rendWheelFR.renderer.materials = material5;
             rendWheelFL.renderer.materials = material5;
@@ -359,7 +358,7 @@ public class bmwJant4RenkDegisim : MonoBehaviour
             rendWheelRL.renderer.materials = material5;
             }
 
-            else if(rendWheelFR.active == b && jantRenk == 6)
+            else if(rendWheelFR.active && jantRenk == 6)
             {
             rendWheelFR.renderer.materials = material6;
             rendWheelFL.renderer.materials = material6;
@@ -367,7 +366,7 @@ public class bmwJant4RenkDegisim : MonoBehaviour
             rendWheelRL.renderer.materials = material6;
             }
 
-            else if(rendWheelFR.active == b && jantRenk == 7)
+            else if(rendWheelFR.active && jantRenk == 7)
             {
             rendWheelFR.renderer.materials = material7;
             rendWheelFL.renderer.materials = material7;
@@ -375,7 +374,7 @@ public class bmwJant4RenkDegisim : MonoBehaviour
             rendWheelRL.renderer.materials = material7;
             }
 
-            else if(rendWheelFR.active == b && jantRenk == 8)
+            else if(rendWheelFR.active && jantRenk == 8)
             {
             rendWheelFR.renderer.materials = material8;
             rendWheelFL.renderer.materials = material8;

@@ -187,9 +187,6 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 	/// </summary>
 	public virtual void Awake()
 	{
-		// This is the value the race-time colour checks compare the front-right wheel's active
-		// state against.
-		bool aktif = true;
 		// All nine sets start hidden. In the selection scene, Update then reactivates only the
 		// cars whose saved rim style is 5. In a race, any wheel belonging to these sets stays
 		// hidden unless it is also found below.
@@ -412,7 +409,7 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 			// Only the front-right wheel's active state gates the painting, but all four wheels
 			// receive the same material array. jantRenk keeps its previous value when no car
 			// matched, which is harmless because the active check fails in that case.
-			if (rendWheelFR.active == aktif && jantRenk == 0)
+			if (rendWheelFR.active && jantRenk == 0)
 			{
 				rendWheelFR.renderer.materials = material0;
 				rendWheelFL.renderer.materials = material0;
@@ -421,7 +418,7 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 			}
 			else
 			{
-				if (rendWheelFR.active == aktif && jantRenk == 1)
+				if (rendWheelFR.active && jantRenk == 1)
 				{
 					rendWheelFR.renderer.materials = material1;
 					rendWheelFL.renderer.materials = material1;
@@ -430,7 +427,7 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 				}
 				else
 				{
-					if (rendWheelFR.active == aktif && jantRenk == 2)
+					if (rendWheelFR.active && jantRenk == 2)
 					{
 						rendWheelFR.renderer.materials = material2;
 						rendWheelFL.renderer.materials = material2;
@@ -439,7 +436,7 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 					}
 					else
 					{
-						if (rendWheelFR.active == aktif && jantRenk == 3)
+						if (rendWheelFR.active && jantRenk == 3)
 						{
 							rendWheelFR.renderer.materials = material3;
 							rendWheelFL.renderer.materials = material3;
@@ -448,7 +445,7 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 						}
 						else
 						{
-							if (rendWheelFR.active == aktif && jantRenk == 4)
+							if (rendWheelFR.active && jantRenk == 4)
 							{
 								rendWheelFR.renderer.materials = material4;
 								rendWheelFL.renderer.materials = material4;
@@ -457,7 +454,7 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 							}
 							else
 							{
-								if (rendWheelFR.active == aktif && jantRenk == 5)
+								if (rendWheelFR.active && jantRenk == 5)
 								{
 									rendWheelFR.renderer.materials = material5;
 									rendWheelFL.renderer.materials = material5;
@@ -466,7 +463,7 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 								}
 								else
 								{
-									if (rendWheelFR.active == aktif && jantRenk == 6)
+									if (rendWheelFR.active && jantRenk == 6)
 									{
 										rendWheelFR.renderer.materials = material6;
 										rendWheelFL.renderer.materials = material6;
@@ -475,14 +472,14 @@ public class bmwJant5RenkDegisim : MonoBehaviour
 									}
 									else
 									{
-										if (rendWheelFR.active == aktif && jantRenk == 7)
+										if (rendWheelFR.active && jantRenk == 7)
 										{
 											rendWheelFR.renderer.materials = material7;
 											rendWheelFL.renderer.materials = material7;
 											rendWheelRR.renderer.materials = material7;
 											rendWheelRL.renderer.materials = material7;
 										}
-										else if (rendWheelFR.active == aktif && jantRenk == 8)
+										else if (rendWheelFR.active && jantRenk == 8)
 										{
 											rendWheelFR.renderer.materials = material8;
 											rendWheelFL.renderer.materials = material8;

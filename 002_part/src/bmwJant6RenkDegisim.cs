@@ -91,7 +91,6 @@ public class bmwJant6RenkDegisim: MonoBehaviour
 	public void Awake ()
 	
 	{
-		bool ReturnValue = true;
 		// All nine per-car wheel sets start hidden. In the car-selection scene, Update re-shows
 		// only the cars whose saved rim is this design. Every one of these 36 references must be
 		// assigned in the inspector, or Awake stops here with a null reference.
@@ -256,10 +255,9 @@ public class bmwJant6RenkDegisim: MonoBehaviour
 				rendWheelRR.active = false;
 				rendWheelRL.active = false;
 			}
-			// ReturnValue is always true, so each test means "front-right wheel is active and the
-			// colour index is N". Only the front-right wheel is checked, although all four are
+			// Each test means "front-right wheel is active and the colour index is N". Only the front-right wheel is checked, although all four are
 			// painted.
-			if(rendWheelFR.active==ReturnValue && jantRenk==0)
+			if(rendWheelFR.active && jantRenk==0)
 			{
 				// Assigning Renderer.materials replaces the whole material array for that
 				// renderer. Each materialN array therefore needs one entry per submesh of the
@@ -269,56 +267,56 @@ public class bmwJant6RenkDegisim: MonoBehaviour
 				rendWheelRR.renderer.materials = material0;
 				rendWheelRL.renderer.materials = material0;
 			}
-			else if(rendWheelFR.active==ReturnValue && jantRenk==1)
+			else if(rendWheelFR.active && jantRenk==1)
 			{
 				rendWheelFR.renderer.materials = material1;
 				rendWheelFL.renderer.materials = material1;
 				rendWheelRR.renderer.materials = material1;
 				rendWheelRL.renderer.materials = material1;
 			}
-			else if(rendWheelFR.active==ReturnValue && jantRenk==2)
+			else if(rendWheelFR.active && jantRenk==2)
 			{
 				rendWheelFR.renderer.materials = material2;
 				rendWheelFL.renderer.materials = material2;
 				rendWheelRR.renderer.materials = material2;
 				rendWheelRL.renderer.materials = material2;
 			}
-			else if(rendWheelFR.active==ReturnValue && jantRenk==3)
+			else if(rendWheelFR.active && jantRenk==3)
 			{
 				rendWheelFR.renderer.materials = material3;
 				rendWheelFL.renderer.materials = material3;
 				rendWheelRR.renderer.materials = material3;
 				rendWheelRL.renderer.materials = material3;
 			}
-			else if(rendWheelFR.active==ReturnValue && jantRenk==4)
+			else if(rendWheelFR.active && jantRenk==4)
 			{
 				rendWheelFR.renderer.materials = material4;
 				rendWheelFL.renderer.materials = material4;
 				rendWheelRR.renderer.materials = material4;
 				rendWheelRL.renderer.materials = material4;
 			}
-			else if(rendWheelFR.active==ReturnValue && jantRenk==5)
+			else if(rendWheelFR.active && jantRenk==5)
 			{
 				rendWheelFR.renderer.materials = material5;
 				rendWheelFL.renderer.materials = material5;
 				rendWheelRR.renderer.materials = material5;
 				rendWheelRL.renderer.materials = material5;
 			}
-			else if(rendWheelFR.active==ReturnValue && jantRenk==6)
+			else if(rendWheelFR.active && jantRenk==6)
 			{
 				rendWheelFR.renderer.materials = material6;
 				rendWheelFL.renderer.materials = material6;
 				rendWheelRR.renderer.materials = material6;
 				rendWheelRL.renderer.materials = material6;
 			}
-			else if(rendWheelFR.active==ReturnValue && jantRenk==7)
+			else if(rendWheelFR.active && jantRenk==7)
 			{
 				rendWheelFR.renderer.materials = material7;
 				rendWheelFL.renderer.materials = material7;
 				rendWheelRR.renderer.materials = material7;
 				rendWheelRL.renderer.materials = material7;
 			}
-			else if(rendWheelFR.active==ReturnValue && jantRenk==8)
+			else if(rendWheelFR.active && jantRenk==8)
 			{
 				rendWheelFR.renderer.materials = material8;
 				rendWheelFL.renderer.materials = material8;

@@ -130,7 +130,6 @@ public GameObject rendWheelFR9;
   void Awake () // Bu fonksiyon, her oyun açıldığı anda veya bir sahneden diğerine geçerken ilk yapılacak işlemdir.
  {
  
- bool c = true;
  
  rendWheelFR1.active = false;
  rendWheelFL1.active = false;	
@@ -328,7 +327,7 @@ public GameObject rendWheelFR9;
 		}
 		// Colour indices 0 to 8 map to material0..material8. Any other value, or a car without rim
 		// 7, leaves the wheels' materials as they are.
-		if(rendWheelFR.active == c && rendWheelFR.active == c && jantRenk == 0 )
+		if(rendWheelFR.active && jantRenk == 0 )
 		{
 		
 	// Renderer.materials is set to the whole array, replacing all material slots of each wheel at
@@ -339,7 +338,7 @@ public GameObject rendWheelFR9;
     rendWheelRL.renderer.materials = material0;   
 		
 		
-		}else if(rendWheelFR.active == c && rendWheelFR.active == c && jantRenk == 1 )
+		}else if(rendWheelFR.active && jantRenk == 1 )
 		{
 		
 	rendWheelFR.renderer.materials = material1;
@@ -348,7 +347,7 @@ public GameObject rendWheelFR9;
     rendWheelRL.renderer.materials = material1;
 		
 		
-		}else if(rendWheelFR.active == c && rendWheelFR.active == c && jantRenk == 2 )
+		}else if(rendWheelFR.active && jantRenk == 2 )
 		{
 		
 	rendWheelFR.renderer.materials = material2;
@@ -357,7 +356,7 @@ public GameObject rendWheelFR9;
     rendWheelRL.renderer.materials = material2;   
 		
 		
-		}else if(rendWheelFR.active == c && rendWheelFR.active == c && jantRenk == 3 )
+		}else if(rendWheelFR.active && jantRenk == 3 )
 		{
 		
 	rendWheelFR.renderer.materials = material3;
@@ -366,7 +365,7 @@ public GameObject rendWheelFR9;
     rendWheelRL.renderer.materials = material3;   
 		
 		
-		}else if(rendWheelFR.active == c && rendWheelFR.active == c && jantRenk == 4 )
+		}else if(rendWheelFR.active && jantRenk == 4 )
 		{
 		
 	rendWheelFR.renderer.materials = material4;
@@ -375,7 +374,7 @@ public GameObject rendWheelFR9;
     rendWheelRL.renderer.materials = material4;   
 		
 		
-		}else if(rendWheelFR.active == c && rendWheelFR.active == c && jantRenk == 5 )
+		}else if(rendWheelFR.active && jantRenk == 5 )
 		{
 		
 	rendWheelFR.renderer.materials = material5;
@@ -384,7 +383,7 @@ public GameObject rendWheelFR9;
     rendWheelRL.renderer.materials = material5;   
 		
 		
-		}else if(rendWheelFR.active == c && rendWheelFR.active == c && jantRenk == 6 )
+		}else if(rendWheelFR.active && jantRenk == 6 )
 		{
 		
 	rendWheelFR.renderer.materials = material6;
@@ -393,7 +392,7 @@ public GameObject rendWheelFR9;
     rendWheelRL.renderer.materials = material6;   
 		
 		
-		}else if(rendWheelFR.active == c && rendWheelFR.active == c && jantRenk == 7 )
+		}else if(rendWheelFR.active && jantRenk == 7 )
 		{
 		
 	rendWheelFR.renderer.materials = material7;
@@ -402,7 +401,7 @@ public GameObject rendWheelFR9;
     rendWheelRL.renderer.materials = material7;   
 		
 		
-		}else if(rendWheelFR.active == c && rendWheelFR.active == c && jantRenk == 8 )
+		}else if(rendWheelFR.active && jantRenk == 8 )
 		{
 		
 	rendWheelFR.renderer.materials = material8;

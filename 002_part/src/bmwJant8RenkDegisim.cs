@@ -179,9 +179,6 @@ public class bmwJant8RenkDegisim : MonoBehaviour
 	/// </summary>
 	public virtual void Awake()
 	{
-		// True is what an active wheel reports. The colour step below is gated on comparing
-		// against it.
-		bool flag = true;
 		// All nine selection-screen sets start hidden. On the selection screen, Update then shows
 		// only the sets whose car has rim 8 selected.
 		rendWheelFR1.active = false;
@@ -359,63 +356,63 @@ public class bmwJant8RenkDegisim : MonoBehaviour
 			}
 			// Colouring happens only while the front-right wheel is active. That wheel stands for
 			// all four.
-			if (rendWheelFR.active == flag && jantRenk == 0)
+			if (rendWheelFR.active && jantRenk == 0)
 			{
 				rendWheelFR.renderer.materials = material0;
 				rendWheelFL.renderer.materials = material0;
 				rendWheelRR.renderer.materials = material0;
 				rendWheelRL.renderer.materials = material0;
 			}
-			else if (rendWheelFR.active == flag && jantRenk == 1)
+			else if (rendWheelFR.active && jantRenk == 1)
 			{
 				rendWheelFR.renderer.materials = material1;
 				rendWheelFL.renderer.materials = material1;
 				rendWheelRR.renderer.materials = material1;
 				rendWheelRL.renderer.materials = material1;
 			}
-			else if (rendWheelFR.active == flag && jantRenk == 2)
+			else if (rendWheelFR.active && jantRenk == 2)
 			{
 				rendWheelFR.renderer.materials = material2;
 				rendWheelFL.renderer.materials = material2;
 				rendWheelRR.renderer.materials = material2;
 				rendWheelRL.renderer.materials = material2;
 			}
-			else if (rendWheelFR.active == flag && jantRenk == 3)
+			else if (rendWheelFR.active && jantRenk == 3)
 			{
 				rendWheelFR.renderer.materials = material3;
 				rendWheelFL.renderer.materials = material3;
 				rendWheelRR.renderer.materials = material3;
 				rendWheelRL.renderer.materials = material3;
 			}
-			else if (rendWheelFR.active == flag && jantRenk == 4)
+			else if (rendWheelFR.active && jantRenk == 4)
 			{
 				rendWheelFR.renderer.materials = material4;
 				rendWheelFL.renderer.materials = material4;
 				rendWheelRR.renderer.materials = material4;
 				rendWheelRL.renderer.materials = material4;
 			}
-			else if (rendWheelFR.active == flag && jantRenk == 5)
+			else if (rendWheelFR.active && jantRenk == 5)
 			{
 				rendWheelFR.renderer.materials = material5;
 				rendWheelFL.renderer.materials = material5;
 				rendWheelRR.renderer.materials = material5;
 				rendWheelRL.renderer.materials = material5;
 			}
-			else if (rendWheelFR.active == flag && jantRenk == 6)
+			else if (rendWheelFR.active && jantRenk == 6)
 			{
 				rendWheelFR.renderer.materials = material6;
 				rendWheelFL.renderer.materials = material6;
 				rendWheelRR.renderer.materials = material6;
 				rendWheelRL.renderer.materials = material6;
 			}
-			else if (rendWheelFR.active == flag && jantRenk == 7)
+			else if (rendWheelFR.active && jantRenk == 7)
 			{
 				rendWheelFR.renderer.materials = material7;
 				rendWheelFL.renderer.materials = material7;
 				rendWheelRR.renderer.materials = material7;
 				rendWheelRL.renderer.materials = material7;
 			}
-			else if (rendWheelFR.active == flag && jantRenk == 8)
+			else if (rendWheelFR.active && jantRenk == 8)
 			{
 				rendWheelFR.renderer.materials = material8;
 				rendWheelFL.renderer.materials = material8;

@@ -217,14 +217,13 @@ public class finish : MonoBehaviour
 
     public virtual void Sinematikler()
     {
-        bool a = true;
         // With cinematics off the car's follow camera is turned on; with them on it is turned off.
         if (!sinematik)
         {
             kameralar[RuntimeServices.UnboxInt32(secim)].active = true;
             return;
         }
-        if (sinematik == a)
+        if (sinematik)
         {
             kameralar[RuntimeServices.UnboxInt32(secim)].active = false;
         }
@@ -239,7 +238,6 @@ public class finish : MonoBehaviour
 
     public virtual void Update()
     {
-        bool g = true;
         // Read every frame but not used by the results logic below.
         puan = PlayerPrefs.GetInt("toplampuan");
         int a = zaman.min;
@@ -247,7 +245,7 @@ public class finish : MonoBehaviour
         int e = zaman.yenisalise;
         // Each branch re-applies its state every frame once its flag is set, so the screen stays
         // fixed.
-        if (timeIsUp == g)
+        if (timeIsUp)
         {
             finishResim.active = false;
             crashedResim.active = false;
@@ -270,7 +268,7 @@ public class finish : MonoBehaviour
             finishToplamPuan.text = RuntimeServices.op_Addition(toplamPuan.ToString(), " $");
             next.bolumToplamPuan = toplamPuan;
         }
-        if (kaza == g)
+        if (kaza)
         {
             crashedResim.active = true;
             finishResim.active = false;
@@ -306,7 +304,7 @@ public class finish : MonoBehaviour
             finishToplamPuan.text = RuntimeServices.op_Addition(toplamPuan.ToString(), " $");
             next.bolumToplamPuan = toplamPuan;
         }
-        else if (carpma == g)
+        else if (carpma)
         {
             crashedResim.active = false;
             finishResim.active = true;
@@ -333,7 +331,7 @@ public class finish : MonoBehaviour
             }
             // The results appear only after the band's popup is closed, or at once when 30 s or
             // less remain.
-            if (!(zaman.timeLeft <= 90) && okBttnTiming5x.kapaliMi == g || !(zaman.timeLeft > 90) && !(zaman.timeLeft <= 60) && okBttnTiming3x.kapaliMi == g || !(zaman.timeLeft > 60) && !(zaman.timeLeft <= 30) && okBttnTiming2x.kapaliMi == g || !(zaman.timeLeft > 30))
+            if (!(zaman.timeLeft <= 90) && okBttnTiming5x.kapaliMi || !(zaman.timeLeft > 90) && !(zaman.timeLeft <= 60) && okBttnTiming3x.kapaliMi || !(zaman.timeLeft > 60) && !(zaman.timeLeft <= 30) && okBttnTiming2x.kapaliMi || !(zaman.timeLeft > 30))
             {
                 arkaPlan.active = true;
                 finishSure.enabled = true;

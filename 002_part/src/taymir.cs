@@ -29,10 +29,9 @@ public class taymir : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = true;
 		// The clock only runs while no kaza or carpma is flagged, the start countdown has reached
 		// zero, and time remains, so it freezes during a crash.
-		if (bitis.kaza != flag && bitis.carpma != flag && ucIki.timeLeft <= 0 && timeLeft > 0)
+		if (!bitis.kaza && !bitis.carpma && ucIki.timeLeft <= 0 && timeLeft > 0)
 		{
 			timeLeft -= 1 * Time.deltaTime;
 			// salise falls ten times faster than timeLeft, so it moves one unit per tenth of a

@@ -26,7 +26,6 @@ public class trafikHareket : MonoBehaviour
 
     public virtual void OnTriggerEnter(Collider obje)
     {
-        bool a = true;
         if (obje.tag == "araba")
         {
             // On contact the trigger turns solid, gravity comes on and speed drops to 0, so the
@@ -52,7 +51,7 @@ public class trafikHareket : MonoBehaviour
                     yokOl = true;
                     gameObject.renderer.enabled = false;
                 }
-                else if (yokOl == a)
+                else if (yokOl)
                 {
                     yokOl = false;
                     gameObject.renderer.enabled = true;

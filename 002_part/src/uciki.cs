@@ -26,16 +26,15 @@ public class uciki : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = true;
 		timeLeft -= 1 * Time.deltaTime;
-		if (timeLeft > 0 && bitis.carpma != flag)
+		if (timeLeft > 0 && !bitis.carpma)
 		{
 			cg.enabled = true;
 			// secim must already hold an int inside carControls' 20 slots; it is only set in Main.
 			carControls[RuntimeServices.UnboxInt32(secim)].readUserInput = false;
 			carControls[RuntimeServices.UnboxInt32(secim)].motorInput = 0;
 		}
-		else if (timeLeft <= 0 && bitis.carpma != flag)
+		else if (timeLeft <= 0 && !bitis.carpma)
 		{
 			cg.enabled = false;
 			carControls[RuntimeServices.UnboxInt32(secim)].readUserInput = true;
