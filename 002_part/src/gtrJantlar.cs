@@ -93,7 +93,7 @@ public class gtrJantlar : MonoBehaviour {
 		jant = PlayerPrefs.GetInt ("secilenJantGtr");
 		// One colour flag per rim style, kept under its own key. 0 means metallic and any other
 		// value means coloured; an unsaved style reads 0 and is metallic.
-		jantRenkleri = new int[9];
+		Main();
 		jantRenkleri [0] = PlayerPrefs.GetInt ("gtrJant0Renk");
 		jantRenkleri [1] = PlayerPrefs.GetInt ("gtrJant1Renk");
 		jantRenkleri [2] = PlayerPrefs.GetInt ("gtrJant2Renk");

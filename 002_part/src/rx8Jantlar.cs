@@ -25,8 +25,8 @@ public class rx8Jantlar : MonoBehaviour
     public GameObject[] renkliJantlarRR = new GameObject[9];
 
     /// <summary>
-    /// One entry per rim style: 0 means plain metal, any other value means coloured. Awake
-    /// allocates it with length 9 before it indexes into it, and Main does again.
+    /// One entry per rim style: 0 means plain metal, any other value means coloured. Main
+    /// allocates it with length 9; Awake calls Main before it indexes into it.
     /// </summary>
     public int[] jantRenkleri;
     public int jant;
@@ -120,7 +120,7 @@ public class rx8Jantlar : MonoBehaviour
         // A missing key reads as 0, so a new player gets rim style 0. A missing colour key
         // likewise reads as 0, which means metal.
         jant = PlayerPrefs.GetInt("secilenJantRx8");
-        jantRenkleri = new int[9];
+        Main();
         jantRenkleri[0] = PlayerPrefs.GetInt("rx8Jant0Renk");
         jantRenkleri[1] = PlayerPrefs.GetInt("rx8Jant1Renk");
         jantRenkleri[2] = PlayerPrefs.GetInt("rx8Jant2Renk");

@@ -101,8 +101,8 @@ public class supraJantlar : MonoBehaviour
         // If the saved rim index is outside 0 to 8, no index matches, so all 72 wheel renderers
         // are hidden.
         jant = PlayerPrefs.GetInt("secilenJantSupra");
-        // Writes into jantRenkleri, which is sized to the nine rim styles first.
-        jantRenkleri = new int[9];
+        // Writes into jantRenkleri, which Main sizes to the nine rim styles first.
+        Main();
         jantRenkleri[0] = PlayerPrefs.GetInt("supraJant0Renk");
         jantRenkleri[1] = PlayerPrefs.GetInt("supraJant1Renk");
         jantRenkleri[2] = PlayerPrefs.GetInt("supraJant2Renk");
@@ -226,8 +226,8 @@ public class supraJantlar : MonoBehaviour
         }
     }
     /// <summary>
-    /// Allocates nine colour slots, one per rim style. Main is not a Unity message, so this runs
-    /// only if something calls it.
+    /// Allocates nine colour slots, one per rim style. Awake calls it before it writes the
+    /// flags.
     /// </summary>
     public void Main() {
         jantRenkleri = new int[9];

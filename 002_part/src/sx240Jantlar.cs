@@ -129,7 +129,7 @@ public class sx240Jantlar : MonoBehaviour //jantlar
 
         jant = PlayerPrefs.GetInt("secilenJantSx240");
         // Missing colour keys read as 0, so a rim with no saved colour shows metallic.
-        jantRenkleri = new int[9];
+        Main();
         jantRenkleri[0] = PlayerPrefs.GetInt("sx240Jant0Renk");
         jantRenkleri[1] = PlayerPrefs.GetInt("sx240Jant1Renk");
         jantRenkleri[2] = PlayerPrefs.GetInt("sx240Jant2Renk");
