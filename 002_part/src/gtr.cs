@@ -26,101 +26,100 @@ public class gtr : MonoBehaviour
 		renk = PlayerPrefs.GetInt("secilenRenkGtr");
 		if(renk == 0)
 		{
-			// The texture goes to material slot 1. Tint and shininess go to renderer.material,
-			// which is slot 0, so the two settings act on different materials of this mesh.
+			// The texture, tint and shininess all go to material slot 1, the one that takes the paint.
 			renderer.materials[1].mainTexture = texture0;
-			renderer.material.SetColor("_SpecColor",Color.white);
-			renderer.material.SetFloat("_Shininess",0.15f);
+			renderer.materials[1].SetColor("_SpecColor",Color.white);
+			renderer.materials[1].SetFloat("_Shininess",0.15f);
 		}
 		else if(renk == 1)
 		{
 			renderer.materials[1].mainTexture = texture1;
-			renderer.material.SetColor("_SpecColor",Color.white);
-			renderer.material.SetFloat("_Shininess",0.15f);
+			renderer.materials[1].SetColor("_SpecColor",Color.white);
+			renderer.materials[1].SetFloat("_Shininess",0.15f);
 		}
 		else if(renk == 2)
 		{
 			renderer.materials[1].mainTexture = texture2;
-			renderer.material.SetColor("_SpecColor",Color.white);
-			renderer.material.SetFloat("_Shininess",0.15f);
+			renderer.materials[1].SetColor("_SpecColor",Color.white);
+			renderer.materials[1].SetFloat("_Shininess",0.15f);
 		}
 		else if(renk == 3)
 		{
 			renderer.materials[1].mainTexture = texture3;
-			renderer.material.SetColor("_SpecColor",Color.white);
-			renderer.material.SetFloat("_Shininess",0.15f);
+			renderer.materials[1].SetColor("_SpecColor",Color.white);
+			renderer.materials[1].SetFloat("_Shininess",0.15f);
 		}
 		else if(renk == 4)
 		{
 			renderer.materials[1].mainTexture = texture4;
-			renderer.material.SetColor("_SpecColor",Color.white);
-			renderer.material.SetFloat("_Shininess",0.15f);
+			renderer.materials[1].SetColor("_SpecColor",Color.white);
+			renderer.materials[1].SetFloat("_Shininess",0.15f);
 		}
 		else if(renk == 5)
 		{
 			renderer.materials[1].mainTexture = texture5;
-			renderer.material.SetColor("_SpecColor",Color.white);
-			renderer.material.SetFloat("_Shininess",0.15f);
+			renderer.materials[1].SetColor("_SpecColor",Color.white);
+			renderer.materials[1].SetFloat("_Shininess",0.15f);
 		}
 		else if(renk == 6)
 		{
 			renderer.materials[1].mainTexture = texture1;
-			renderer.material.SetColor("_SpecColor",Color.red);
-			renderer.material.SetFloat("_Shininess",0.15f);
+			renderer.materials[1].SetColor("_SpecColor",Color.red);
+			renderer.materials[1].SetFloat("_Shininess",0.15f);
 		}
 		else if(renk == 7)
 		{
 			renderer.materials[1].mainTexture = texture1;
-			renderer.material.SetColor("_SpecColor",Color.green);
-			renderer.material.SetFloat("_Shininess",0.15f);
+			renderer.materials[1].SetColor("_SpecColor",Color.green);
+			renderer.materials[1].SetFloat("_Shininess",0.15f);
 		}
 		else if(renk == 8)
 		{
 			renderer.materials[1].mainTexture = texture1;
-			renderer.material.SetColor("_SpecColor",Color.yellow);
-			renderer.material.SetFloat("_Shininess",0.15f);
+			renderer.materials[1].SetColor("_SpecColor",Color.yellow);
+			renderer.materials[1].SetFloat("_Shininess",0.15f);
 		}
 		else if(renk == 9)
 		{
 			renderer.materials[1].mainTexture = texture1;
-			renderer.material.SetColor("_SpecColor",Color.cyan);
-			renderer.material.SetFloat("_Shininess",0.15f);
+			renderer.materials[1].SetColor("_SpecColor",Color.cyan);
+			renderer.materials[1].SetFloat("_Shininess",0.15f);
 		}
 		else if(renk == 10)
 		{
 			renderer.materials[1].mainTexture = texture1;
-			renderer.material.SetColor("_SpecColor",Color.blue);
-			renderer.material.SetFloat("_Shininess",0.15f);
+			renderer.materials[1].SetColor("_SpecColor",Color.blue);
+			renderer.materials[1].SetFloat("_Shininess",0.15f);
 		}
 		else if(renk == 11)
 		{
 			renderer.materials[1].mainTexture = texture1;
-			renderer.material.SetColor("_SpecColor",Color.magenta);
-			renderer.material.SetFloat("_Shininess",0.15f);
+			renderer.materials[1].SetColor("_SpecColor",Color.magenta);
+			renderer.materials[1].SetFloat("_Shininess",0.15f);
 		}
 		else if(renk == 12)
 		{
 			renderer.materials[1].mainTexture = texture2;
-			renderer.material.SetColor("_SpecColor",Color.yellow);
-			renderer.material.SetFloat("_Shininess",0.15f);
+			renderer.materials[1].SetColor("_SpecColor",Color.yellow);
+			renderer.materials[1].SetFloat("_Shininess",0.15f);
 		}
 		else if(renk == 13)
 		{
 			renderer.materials[1].mainTexture = texture4;
-			renderer.material.SetColor("_SpecColor",Color.cyan);
-			renderer.material.SetFloat("_Shininess",0.15f);
+			renderer.materials[1].SetColor("_SpecColor",Color.cyan);
+			renderer.materials[1].SetFloat("_Shininess",0.15f);
 		}
 		else if(renk == 14)
 		{
 			renderer.materials[1].mainTexture = texture4;
-			renderer.material.SetColor("_SpecColor",Color.green);
-			renderer.material.SetFloat("_Shininess",0.15f);
+			renderer.materials[1].SetColor("_SpecColor",Color.green);
+			renderer.materials[1].SetFloat("_Shininess",0.15f);
 		}
 		else if(renk == 15)
 		{
 			renderer.materials[1].mainTexture = texture4;
-			renderer.material.SetColor("_SpecColor",Color.red);
-			renderer.material.SetFloat("_Shininess",0.15f);
+			renderer.materials[1].SetColor("_SpecColor",Color.red);
+			renderer.materials[1].SetFloat("_Shininess",0.15f);
 		}
 	}
 }

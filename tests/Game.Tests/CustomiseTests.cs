@@ -84,7 +84,7 @@ public class CustomiseTests : GameTest
     [InlineData(typeof(CarCustomizer), "secilenRenkSS", "5", 1, 1)]
     [InlineData(typeof(Muscle), "secilenRenkMuscle", null, 0, 0)]
     [InlineData(typeof(evo), "secilenRenkEvo", null, 4, 4)]
-    [InlineData(typeof(gtr), "secilenRenkGtr", null, 1, 0)]
+    [InlineData(typeof(gtr), "secilenRenkGtr", null, 1, 1)]
     [InlineData(typeof(gtr0), "secilenRenkGtr", null, 0, 0)]
     [InlineData(typeof(nissanz), "secilenRenk350Z", null, 1, 1)]
     public void EachCarShowsItsSavedPaint(Type script, string key, string wheelSuffix, int textureSlot, int specSlot)
